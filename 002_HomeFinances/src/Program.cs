@@ -59,7 +59,7 @@ namespace HomeFinances
             WindowsPrincipal principal = new WindowsPrincipal(identity);
             if (!principal.IsInRole(WindowsBuiltInRole.Administrator))
             {
-                MessageBox.Show(Utilities.TranslateUtilities.TranslateText("Please run HomeFinances using admin privileges..."));
+                MessageBox.Show(TranslateUtilities.TranslateText("Please run HomeFinances using admin privileges..."));
                 DoExit();
             }
            

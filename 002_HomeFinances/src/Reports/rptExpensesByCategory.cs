@@ -1,0 +1,8 @@
+using CrystalDecisions.CrystalReports.Engine;
+
+namespace HomeFinances.Reports
+{
+    public class rptExpensesByCategory : ReportClass
+    {
+    }
+}

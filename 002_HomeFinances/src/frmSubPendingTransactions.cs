@@ -1,0 +1,10 @@
+using System;
+using System.Windows.Forms;
+
+namespace HomeFinances
+{
+    public partial class frmSubPendingTransactions : Form
+    {
+        public static frmSubPendingTransactions GetInstance() { throw new NotImplementedException(); }
+    }
+}
