@@ -1,13 +1,15 @@
 /*
 	FinanceData.sql: the database of HomeFinances (T-SQL, SQL Server 2008), the one source of the
-	default database (Properties.Resources.FinanceData). Batches are separated by lines holding only GO.
+	default database (Properties.Resources.FinanceData). Batches end at separator lines (the word go in
+	capitals, alone on its line).
 
 	Version 0 comes first: tables, views and the rows the program expects (the cash account, AutoNumber 1,
 	and the system category that money transfers book to). Then follow, statement for statement, what
 	Update_0_6.sql and Update_1.sql add, so a database made here equals a version 0 database brought up
-	by the two update scripts. A version 0 database is this script cut before the "Version 0.6" section.
+	by the two update scripts (only dbo.GetDBVersion is made here at once with its version 1 body).
+	A version 0 database is this script cut before the "Version 0.6" section.
 
-	Amounts are kept positive; tblTransactions.Type gives the direction (-1 expense, 1 income).
+	Amounts are kept positive, tblTransactions.Type gives the direction (-1 expense, 1 income).
 	A category is a root when its ParentCategory is its own CategID.
 */
 
@@ -126,7 +128,7 @@ GO
 
 /* Active accounts. FullName is what the account boxes show. */
 CREATE VIEW dbo.qryAccounts AS
-SELECT AccountID, AutoNumber, AccName, AccNumber,
+SELECT AccountID, AutoNumber,
 	CAST(CASE WHEN ISNULL(AccNumber, N'') = N'' THEN ISNULL(AccName, N'') ELSE ISNULL(AccName, N'') + N' - ' + AccNumber END AS nvarchar(max)) AS FullName
 FROM dbo.tblAccounts
 WHERE IsActive = 1
@@ -134,21 +136,21 @@ GO
 
 /* The accounts plus a "none" row (empty Guid, AutoNumber 0, empty name): item 0 of the lists, no account. */
 CREATE VIEW dbo.qryAccountsInclNone AS
-SELECT AccountID, AutoNumber, AccName, AccNumber, FullName
+SELECT AccountID, AutoNumber, FullName
 FROM dbo.qryAccounts
 UNION ALL
-SELECT CAST('00000000-0000-0000-0000-000000000000' AS uniqueidentifier), CAST(0 AS bigint), N'', N'', N''
+SELECT CAST('00000000-0000-0000-0000-000000000000' AS uniqueidentifier), CAST(0 AS bigint), N''
 GO
 
 /* Active accounts with balance (incomes minus expenses) and what may still be spent (balance plus overdraft limit). */
 CREATE VIEW dbo.qryAccountBalance AS
-SELECT a.AccountID, a.AutoNumber, a.AccName, a.AccNumber, a.IsCreditCard, a.OverdraftLimit,
+SELECT a.AccountID, a.AutoNumber, a.AccName, a.AccNumber, a.OverdraftLimit,
 	CAST(ISNULL(SUM(t.Amount * t.Type), 0) AS money) AS Balance,
 	CAST(ISNULL(SUM(t.Amount * t.Type), 0) + a.OverdraftLimit AS money) AS AvailableBalance
 FROM dbo.tblAccounts a
 	LEFT JOIN dbo.tblTransactions t ON t.Account = a.AccountID
 WHERE a.IsActive = 1
-GROUP BY a.AccountID, a.AutoNumber, a.AccName, a.AccNumber, a.IsCreditCard, a.OverdraftLimit
+GROUP BY a.AccountID, a.AutoNumber, a.AccName, a.AccNumber, a.OverdraftLimit
 GO
 
 /* The balance of an active account as of each of its transactions' date (all transactions up to that time). */
@@ -163,14 +165,14 @@ GO
 
 /* Categories the user picks from (the system one left out). */
 CREATE VIEW dbo.qryCategories AS
-SELECT CategID, AutoNumber, CatName, ParentCategory
+SELECT CategID, CatName
 FROM dbo.tblCategories
 WHERE IsSystem = 0
 GO
 
 /* Each category with its root (TopCategory), following the parents up to four levels. */
 CREATE VIEW dbo.qryCategoriesTopParent AS
-SELECT c.CategID, c.CatName,
+SELECT c.CategID,
 	CASE WHEN c.ParentCategory IS NULL OR c.ParentCategory = c.CategID THEN c.CategID
 		WHEN p1.ParentCategory IS NULL OR p1.ParentCategory = p1.CategID THEN p1.CategID
 		WHEN p2.ParentCategory IS NULL OR p2.ParentCategory = p2.CategID THEN p2.CategID
@@ -185,7 +187,7 @@ GO
 
 /* Payees. FullName and FullAFM are what the name and tax number boxes show. */
 CREATE VIEW dbo.qryTransacteesNoNone AS
-SELECT PersID, AutoNumber, PersonName, AFM, Category,
+SELECT PersID, AutoNumber,
 	CAST(ISNULL(PersonName, ISNULL(RTRIM(AFM), N'')) AS nvarchar(max)) AS FullName,
 	CAST(ISNULL(RTRIM(AFM), N'') AS nvarchar(max)) AS FullAFM
 FROM dbo.tblTransactees
@@ -193,14 +195,14 @@ GO
 
 /* The payees plus a "none" row (empty Guid, AutoNumber 0, empty texts): item 0 of the lists, no payee. */
 CREATE VIEW dbo.qryTransactees AS
-SELECT PersID, AutoNumber, PersonName, AFM, Category, FullName, FullAFM
+SELECT PersID, AutoNumber, FullName, FullAFM
 FROM dbo.qryTransacteesNoNone
 UNION ALL
-SELECT CAST('00000000-0000-0000-0000-000000000000' AS uniqueidentifier), CAST(0 AS bigint), NULL, NULL, NULL, N'', N''
+SELECT CAST('00000000-0000-0000-0000-000000000000' AS uniqueidentifier), CAST(0 AS bigint), N'', N''
 GO
 
 CREATE VIEW dbo.qryTransacteesAFM AS
-SELECT PersID, AutoNumber, PersonName, AFM, Category, FullName, FullAFM
+SELECT PersID, AutoNumber, FullName, FullAFM
 FROM dbo.qryTransactees
 GO
 

@@ -102,10 +102,10 @@ namespace HomeFinances {
 
         // Column lists as "Name:type", the type a letter: g Guid, l long, h short, i int, m decimal (money),
         // b bool, d DateTime, s string, y byte[].
-        private const string AccountCols = "AccountID:g AutoNumber:l AccName:s AccNumber:s FullName:s";
-        private const string PayeeCols = "PersID:g AutoNumber:l PersonName:s AFM:s Category:g FullName:s FullAFM:s";
-        private const string CategoryCols = "CategID:g AutoNumber:l CatName:s ParentCategory:g";
-        private const string CategoryTableCols = CategoryCols + " IsSystem:b IsActive:b RegDate:d";
+        private const string AccountCols = "AccountID:g AutoNumber:l FullName:s";
+        private const string PayeeCols = "PersID:g AutoNumber:l FullName:s FullAFM:s";
+        private const string CategoryCols = "CategID:g CatName:s";
+        private const string CategoryTableCols = "CategID:g AutoNumber:l CatName:s ParentCategory:g IsSystem:b IsActive:b RegDate:d";
         private const string PlannedCols = "PlanTransID:g AutoNumber:l TransName:s RepeatInterval:h IntervalType:h NextDate:d " +
             "FromAccount:s ToAccount:s CatName:s TransacteeName:s Amount:m LoopsRemaining:i UntilDate:d";
 
@@ -150,7 +150,7 @@ namespace HomeFinances {
         }
 
         public class qryAccountBalanceDataTable : FinDataTable {
-            public qryAccountBalanceDataTable() : base("qryAccountBalance", "AccountID:g AutoNumber:l AccName:s AccNumber:s IsCreditCard:b OverdraftLimit:m Balance:m AvailableBalance:m") { }
+            public qryAccountBalanceDataTable() : base("qryAccountBalance", "AccountID:g AutoNumber:l AccName:s AccNumber:s OverdraftLimit:m Balance:m AvailableBalance:m") { }
             internal qryAccountBalanceDataTable(DataTable table) : base(table) { }
         }
 
@@ -187,7 +187,7 @@ namespace HomeFinances {
         }
 
         public class qryCategoriesTopParentDataTable : FinDataTable {
-            public qryCategoriesTopParentDataTable() : base("qryCategoriesTopParent", "CategID:g CatName:s TopCategory:g") { }
+            public qryCategoriesTopParentDataTable() : base("qryCategoriesTopParent", "CategID:g TopCategory:g") { }
             internal qryCategoriesTopParentDataTable(DataTable table) : base(table) { }
         }
 
