@@ -118,9 +118,9 @@ CREATE TABLE dbo.tblBudgets (
 	AutoNumber bigint IDENTITY(1,1) NOT NULL,
 	Category uniqueidentifier NOT NULL CONSTRAINT FK_tblBudgets_tblCategories REFERENCES dbo.tblCategories (CategID),
 	Budget money NOT NULL,
-	Month int NOT NULL,
-	Year int NOT NULL,
-	RegDate datetime NOT NULL DEFAULT (getdate())
+	Month smallint NOT NULL,
+	Year smallint NOT NULL,
+	RegDate smalldatetime NOT NULL DEFAULT (getdate())
 )
 GO
 
