@@ -170,6 +170,14 @@ FROM dbo.tblCategories
 WHERE IsSystem = 0
 GO
 
+/* The categories plus a "none" row (empty Guid, empty name): item 0 of a payee's default category, no category. */
+CREATE VIEW dbo.qryCategoriesInclNone AS
+SELECT CategID, CatName
+FROM dbo.qryCategories
+UNION ALL
+SELECT CAST('00000000-0000-0000-0000-000000000000' AS uniqueidentifier), N''
+GO
+
 /* Each category with its root (TopCategory), following the parents up to four levels. */
 CREATE VIEW dbo.qryCategoriesTopParent AS
 SELECT c.CategID,

@@ -377,6 +377,10 @@ namespace HomeFinances.FinanceDataDataSetTableAdapters {
         public qryCategoriesTableAdapter() : base("SELECT * FROM [dbo].[qryCategories] ORDER BY CatName") { }
     }
 
+    public class qryCategoriesInclNoneTableAdapter : FinTableAdapter<FinanceDataDataSet.qryCategoriesInclNoneDataTable> {
+        public qryCategoriesInclNoneTableAdapter() : base("SELECT * FROM [dbo].[qryCategoriesInclNone] ORDER BY CatName") { }
+    }
+
     public class qryBudgetCheckTableAdapter : FinTableAdapter<FinanceDataDataSet.qryBudgetCheckDataTable> {
         public qryBudgetCheckTableAdapter() : base("SELECT * FROM [dbo].[qryBudgetCheck] ORDER BY TransYear, TransMonth, CatName") { }
     }
