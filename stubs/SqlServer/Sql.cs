@@ -181,12 +181,21 @@ namespace SqlServer
 			switch (what)
 			{
 				case "TABLE":
-					if (!alter) { Do("CREATE TABLE " + q + " (" + Cols(st, i + 2, Close(st, i + 1), st.Any(x => U(x) == "IDENTITY")) + ")"); return; }
-					string op = U(st[i + 1]);
-					if (op == "ADD" && U(st[i + 2]) != "CONSTRAINT")
+					string op = alter ? U(st[i + 1]) : "";
+					if (!alter) Do("CREATE TABLE " + q + " (" + Cols(st, i + 2, Close(st, i + 1), st.Any(x => U(x) == "IDENTITY")) + ")");
+					else if (op == "ADD" && U(st[i + 2]) != "CONSTRAINT")
 						foreach (var (a, b) in Parts(st, i + 2, st.Count))
 							Do("ALTER TABLE " + q + " ADD COLUMN " + Col(st.GetRange(a, b - a), false));
 					else if (op == "DROP") Do("ALTER TABLE " + q + " DROP COLUMN \"" + Name(st[^1]) + "\"");
+					// Date columns are kept in the stored date form, whatever writes them.
+					var dates = Query("SELECT name, type FROM pragma_table_info('" + name + "') WHERE type LIKE '%date%'").Rows;
+					foreach (var ev in new[] { "INSERT", "UPDATE" })
+					{
+						Do("DROP TRIGGER IF EXISTS \"" + name + "__" + ev + "\"");
+						if (dates.Count > 0)
+							Do("CREATE TRIGGER \"" + name + "__" + ev + "\" AFTER " + ev + " ON " + q + " BEGIN UPDATE " + q + " SET " +
+								string.Join(", ", dates.Select(c => "\"" + c[0] + "\" = tcast(\"" + c[0] + "\", '" + c[1] + "')")) + " WHERE rowid = new.rowid; END");
+					}
 					return;
 				case "VIEW":
 					int s = Find(st, i, st.Count, "AS") + 1;
@@ -236,8 +245,7 @@ namespace SqlServer
 			return string.Join(", ", res);
 		}
 
-		/// <summary>One column: the T-SQL type name stays the declared type; IDENTITY becomes SQLite's rowid alias;
-		/// a default of a date column is kept in the stored date form.</summary>
+		/// <summary>One column: the T-SQL type name stays the declared type; IDENTITY becomes SQLite's rowid alias.</summary>
 		string Col(List<string> c, bool identity)
 		{
 			string type = Norm(Name(c[1])), s = "\"" + Name(c[0]) + "\" " + type;
@@ -252,8 +260,7 @@ namespace SqlServer
 				else if (u == "DEFAULT")
 				{
 					int e = c[i + 1] == "(" ? Close(c, i + 1) : c[i + 1] == "-" ? i + 2 : i + 1;
-					var d = string.Join(" ", Tr(c.GetRange(i + 1, e - i)));
-					s += " DEFAULT (" + (type.Contains("date") ? "tcast(" + d + ", '" + type + "')" : d) + ")";
+					s += " DEFAULT (" + string.Join(" ", Tr(c.GetRange(i + 1, e - i))) + ")";
 					i = e;
 				}
 			}
