@@ -60,12 +60,9 @@ namespace HomeFinances.Tests
             this.server = server;
         }
 
-        private object Scalar(string sql, SqlConnection con, SqlTransaction tx = null, int size = 0)
+        private static object Scalar(string sql, SqlConnection con, SqlTransaction tx = null)
         {
-            var cmd = new SqlCommand(sql, con, tx);
-            if (size > 0)
-                cmd.Parameters.AddWithValue("@Size", size);
-            return cmd.ExecuteScalar();
+            return new SqlCommand(sql, con, tx).ExecuteScalar();
         }
 
         private static dbCategory NewCategory(FinDataClassesDataContext db, string name)
@@ -115,14 +112,24 @@ namespace HomeFinances.Tests
         }
 
         [Fact]
-        public void ParameterisedSelectOnAViewIsComputedFromTheRows()
+        public void MonthTotalOfTheBudgetCheckViewIsComputedFromTheTransactions()
         {
-            NewCategory(new FinDataClassesDataContext(), "Tax");
+            var db = new FinDataClassesDataContext();
+            dbCategory cat = NewCategory(db, "Tax");
+            cat.ParentCategory = cat.CategID;
+            Guid cash = db.dbAccounts.Single(a => a.AutoNumber == 1).AccountID;
+            foreach (var day in new[] { 5, 20, 35 })
+                db.dbTransactions.InsertOnSubmit(new dbTransaction { TransDate = new DateTime(2020, 3, 1).AddDays(day), Amount = 10.25 * day / 5,
+                    Category = cat.CategID, Account = cash, Type = -1 });
+            db.SubmitChanges();
             using (var con = new SqlConnection(server.ConnectionString))
             {
                 con.Open();
-                new SqlCommand("CREATE VIEW qryShout AS SELECT CatName + N'!' AS Shout, LEN(CatName) AS Size FROM dbo.tblCategories", con).ExecuteNonQuery();
-                Assert.Equal("Tax!", Scalar("SELECT Shout FROM qryShout WHERE Size = @Size", con, null, 3));
+                // frmBudgetCheck's month total
+                var cmd = new SqlCommand("SELECT Sum(SpentAmt) FROM qryBudgetCheck WHERE TransYear = @TransYear AND TransMonth = @TransMonth", con);
+                cmd.Parameters.AddWithValue("@TransYear", 2020);
+                cmd.Parameters.AddWithValue("@TransMonth", 3);
+                Assert.Equal(51.25m, cmd.ExecuteScalar());
             }
         }
 
