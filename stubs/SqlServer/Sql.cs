@@ -42,7 +42,7 @@ namespace SqlServer
 			C.CreateFunction("datepart", (string p, object d) => Part(p, d));
 			C.CreateFunction("dateadd", (string p, object n, object d) => DateAdd(p, n, d));
 			C.CreateFunction("datediff", (string p, object a, object b) => DateDiff(p, a, b));
-			Do("PRAGMA trusted_schema=1; CREATE TABLE IF NOT EXISTS __functions(name TEXT PRIMARY KEY, type TEXT, body TEXT);" +
+			Do("PRAGMA trusted_schema=1; PRAGMA foreign_keys=1; CREATE TABLE IF NOT EXISTS __functions(name TEXT PRIMARY KEY, type TEXT, body TEXT);" +
 				" CREATE TABLE IF NOT EXISTS __coltypes(name TEXT PRIMARY KEY, type TEXT)");
 		}
 
@@ -235,7 +235,9 @@ namespace SqlServer
 				int k = c.FindIndex(z => U(z) == "PRIMARY" || U(z) == "UNIQUE");
 				if (U(c[0]) == "CONSTRAINT" || U(c[0]) == "PRIMARY" || U(c[0]) == "UNIQUE")
 				{
-					if (k < 0) continue; // foreign keys and checks are left to the program
+					int f = c.FindIndex(z => U(z) == "FOREIGN");
+					if (f >= 0) res.Add(string.Join(" ", Tr(c.GetRange(f, c.Count - f))));
+					if (k < 0) continue;
 					int p = c.IndexOf("(");
 					res.Add((U(c[k]) == "UNIQUE" || identity ? "UNIQUE (" : "PRIMARY KEY (") +
 						string.Join(", ", c.GetRange(p + 1, Close(c, p) - p - 1).Where(z => U(z) != "ASC" && U(z) != "DESC")) + ")");
@@ -257,6 +259,14 @@ namespace SqlServer
 				if (u == "NOT") s += " NOT NULL";
 				else if (u == "PRIMARY") s += identity ? " UNIQUE" : " PRIMARY KEY";
 				else if (u == "UNIQUE") s += " UNIQUE";
+				else if (u == "REFERENCES")
+				{
+					int e = c[i + 2] == "." ? i + 4 : i + 2;
+					if (e < c.Count && c[e] == "(") e = Close(c, e) + 1;
+					while (e + 2 < c.Count && U(c[e]) == "ON") e += U(c[e + 2]) == "SET" || U(c[e + 2]) == "NO" ? 4 : 3;
+					s += " " + string.Join(" ", Tr(c.GetRange(i, e - i)));
+					i = e - 1;
+				}
 				else if (u == "DEFAULT")
 				{
 					int e = c[i + 1] == "(" ? Close(c, i + 1) : c[i + 1] == "-" ? i + 2 : i + 1;
