@@ -36,7 +36,7 @@ namespace HomeFinances.Properties {
         
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.ConnectionString)]
-        [global::System.Configuration.DefaultSettingValueAttribute("Data Source=127.0.0.1,14330;AttachDbFilename=|DataDirectory|\\Data\\FinanceData.mdf;User ID=hf;Password=hf")]
+        [global::System.Configuration.DefaultSettingValueAttribute("Data Source=127.0.0.1,14330;AttachDbFilename=Data\\FinanceData.mdf;User ID=hf;Password=hf")]
         public string FinanceDataConnectionString {
             get {
                 return ((string)(this["FinanceDataConnectionString"]));
