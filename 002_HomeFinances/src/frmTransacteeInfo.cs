@@ -108,6 +108,8 @@ namespace HomeFinances
         private void frmTransacteeInfo_Load(object sender, EventArgs e)
         {
             qryCategoriesInclNoneTableAdapter.Fill(financeDataDataSet.qryCategoriesInclNone);
+            // Item 0, the empty Guid, stands for no default category (a new payee has none).
+            cbxCategory.SelectedValue = activeTransactee.Category ?? Guid.Empty;
 
             this.Text = TranslateUtilities.TranslateText("Payee Info :: ");
             if (isNewRecord)
@@ -119,8 +121,6 @@ namespace HomeFinances
             this.Text += activeTransactee.PersonName;
             txtName.Text = activeTransactee.PersonName;
             txtAFM.Text = activeTransactee.AFM;
-            // Item 0, the empty Guid, stands for no default category.
-            cbxCategory.SelectedValue = activeTransactee.Category ?? Guid.Empty;
         }
 
         private void btnCancel_Click(object sender, EventArgs e)

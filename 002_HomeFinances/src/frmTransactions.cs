@@ -81,6 +81,9 @@ namespace HomeFinances
         {
             qryAccountsTableAdapter.Fill(financeDataDataSet.qryAccounts);
             qryTransactionListTableAdapter.Fill(financeDataDataSet.qryTransactionList);
+
+            // Account activity opens on the first account by AutoNumber, the cash account.
+            cbxAccount.SelectedIndex = 0;
         }
 
         private void cbxAccount_SelectionChangeCommitted(object sender, EventArgs e)
