@@ -1,0 +1,136 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace HomeFinances.Tests
+{
+    /// <summary>The transaction lists (frmTransactions) and the payee window (frmTransacteeInfo).</summary>
+    public class TransactionWindowsTests : IClassFixture<SqlServerStandInFixture>
+    {
+        private readonly FinDataClassesDataContext db = new FinDataClassesDataContext();
+
+        public TransactionWindowsTests(SqlServerStandInFixture server) { }
+
+        private static T F<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        private static int Rows(Form list)
+        {
+            return F<DataGridView>(list, "dgvTransactions").Rows.Count;
+        }
+
+        private dbAccount Account(string name)
+        {
+            var acc = new dbAccount { AccName = name, IsActive = true };
+            db.dbAccounts.InsertOnSubmit(acc);
+            db.SubmitChanges();
+            return acc;
+        }
+
+        private dbCategory Category(string name, dbCategory parent)
+        {
+            var cat = new dbCategory { CatName = name, IsActive = true };
+            db.dbCategories.InsertOnSubmit(cat);
+            db.SubmitChanges();
+            cat.ParentCategory = parent == null ? cat.CategID : parent.CategID;
+            db.SubmitChanges();
+            return cat;
+        }
+
+        private void Book(dbAccount acc, dbCategory cat, DateTime date)
+        {
+            db.dbTransactions.InsertOnSubmit(new dbTransaction { Account = acc.AccountID, Category = cat.CategID, Amount = 10, Type = -1, TransDate = date });
+            db.SubmitChanges();
+        }
+
+        [Fact]
+        public void AllTransactionsListShowsEveryTransaction()
+        {
+            Book(Account("All"), Category("All", null), DateTime.Today);
+            Form list = frmTransactions.InstanceAndShow(null);
+            Assert.Equal(db.dbTransactions.Count(), Rows(list));
+            list.Close();
+        }
+
+        [Fact]
+        public void AccountActivityListsOnlyTheChosenAccount()
+        {
+            dbAccount acc = Account("Activity"), other = Account("Other");
+            dbCategory cat = Category("Activity", null);
+            Book(acc, cat, DateTime.Today);
+            Book(acc, cat, DateTime.Today.AddDays(-3));
+            Book(other, cat, DateTime.Today);
+
+            Form list = frmTransactions.InstanceAndShow(null, true);
+            ComboBox cbx = F<ComboBox>(list, "cbxAccount");
+            cbx.SelectedValue = acc.AccountID;
+            list.GetType().GetMethod("cbxAccount_SelectionChangeCommitted", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(list, new object[] { cbx, EventArgs.Empty });
+
+            Assert.Equal(2, Rows(list));
+            Assert.All(F<DataGridView>(list, "dgvTransactions").Rows.Cast<DataGridViewRow>(), r => Assert.Equal("Activity", r.Cells[1].Value));
+            list.Close();
+        }
+
+        [Fact]
+        public void BudgetCheckFilterListsTheMonthOfOneRootCategoryWithItsChildren()
+        {
+            dbAccount acc = Account("Budget");
+            dbCategory root = Category("Root", null), child = Category("Child", root), otherRoot = Category("Other root", null);
+            Book(acc, root, new DateTime(2031, 12, 1));
+            Book(acc, child, new DateTime(2031, 12, 31, 18, 0, 0));
+            Book(acc, child, new DateTime(2032, 1, 1));
+            Book(acc, otherRoot, new DateTime(2031, 12, 5));
+
+            // The string as frmBudgetCheck.OpenTransactionList builds it for 12/2031.
+            string filter = String.Format("TransDate >= #{0:M/dd/yyyy}# AND TransDate < #{1:M/dd/yyyy}# AND TopCategory = '{2}'", new DateTime(2031, 12, 1), new DateTime(2032, 1, 1), root.CategID);
+            Form list = frmTransactions.InstanceAndShow(null, filter);
+            Assert.Equal(2, Rows(list));
+            list.Close();
+        }
+
+        [Fact]
+        public void PayeeIsAddedThenEdited()
+        {
+            dbCategory cat = Category("Payee default", null);
+            Form info = frmTransacteeInfo.GetInstance(Guid.Empty);
+            info.Show();
+            F<TextBox>(info, "txtName").Text = "Power Co";
+            F<TextBox>(info, "txtAFM").Text = "123456789";
+            F<ComboBox>(info, "cbxCategory").SelectedValue = cat.CategID;
+            F<Button>(info, "btnOK").PerformClick();
+
+            dbTransactee added = new FinDataClassesDataContext().dbTransactees.Single(t => t.PersonName == "Power Co");
+            Assert.Equal("123456789", added.AFM.Trim());
+            Assert.Equal(cat.CategID, added.Category);
+
+            info = frmTransacteeInfo.GetInstance(added.PersID);
+            info.Show();
+            Assert.Equal(cat.CategID, F<ComboBox>(info, "cbxCategory").SelectedValue);
+            F<TextBox>(info, "txtName").Text = "Power Company";
+            F<ComboBox>(info, "cbxCategory").SelectedValue = Guid.Empty;
+            F<Button>(info, "btnOK").PerformClick();
+
+            dbTransactee edited = new FinDataClassesDataContext().dbTransactees.Single(t => t.PersID == added.PersID);
+            Assert.Equal("Power Company", edited.PersonName);
+            Assert.Null(edited.Category);
+        }
+
+        [Fact]
+        public void NewPayeeFromTheEntryWindowIsSelectedThere()
+        {
+            Form entry = frmAddTransaction.InstanceAndShow(null, false, -1);
+            Form info = frmTransacteeInfo.GetInstance("Name", "Corner Bakery");
+            info.Show();
+            F<Button>(info, "btnOK").PerformClick();
+
+            Guid persID = new FinDataClassesDataContext().dbTransactees.Single(t => t.PersonName == "Corner Bakery").PersID;
+            Assert.Equal(persID, F<ComboBox>(entry, "cbxTransacteeName").SelectedValue);
+            Assert.Equal(persID, F<ComboBox>(entry, "cbxTransacteeAFM").SelectedValue);
+            entry.Close();
+        }
+    }
+}
