@@ -1,0 +1,141 @@
+using System;
+using System.Data.SqlClient;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace HomeFinances.Tests
+{
+    public class AccountWindowsTests : IClassFixture<SqlServerStandInFixture>
+    {
+        private readonly SqlServerStandInFixture server;
+
+        public AccountWindowsTests(SqlServerStandInFixture server)
+        {
+            this.server = server;
+        }
+
+        private static T C<T>(Form form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        private static Guid NewAccount(string name, double income, DateTime date)
+        {
+            var db = new FinDataClassesDataContext();
+            var acc = new dbAccount { AccName = name, IsActive = true };
+            db.dbAccounts.InsertOnSubmit(acc);
+            db.SubmitChanges();
+            Book(acc.AccountID, income, 1, date);
+            return acc.AccountID;
+        }
+
+        private static void Book(Guid account, double amount, short type, DateTime date)
+        {
+            var db = new FinDataClassesDataContext();
+            db.dbTransactions.InsertOnSubmit(new dbTransaction { Account = account, Amount = amount, Type = type, TransDate = date,
+                Category = db.dbCategories.First().CategID });
+            db.SubmitChanges();
+        }
+
+        private decimal Balance(Guid account)
+        {
+            using (var con = new SqlConnection(server.ConnectionString))
+            {
+                con.Open();
+                var cmd = new SqlCommand("SELECT Balance FROM qryAccountBalance WHERE AccountID = @a", con);
+                cmd.Parameters.AddWithValue("@a", account);
+                return (decimal)cmd.ExecuteScalar();
+            }
+        }
+
+        private static frmTransferMoney Transfer(int mode, Guid? from, Guid to, string amount)
+        {
+            frmTransferMoney form = frmTransferMoney.InstanceAndShow(null, mode);
+            if (from != null)
+                C<ComboBox>(form, "cbxFromAccount").SelectedValue = from;
+            C<ComboBox>(form, "cbxToAccount").SelectedValue = to;
+            C<TextBox>(form, "txtAmount").Text = amount;
+            C<DateTimePicker>(form, "dtpDate").Value = new DateTime(2020, 5, 4);
+            C<Button>(form, "btnOK").PerformClick();
+            return form;
+        }
+
+        [Fact]
+        public void AccountInfoInsertsANewAccountThenUpdatesIt()
+        {
+            frmAccountInfo form = frmAccountInfo.InstanceAndShow(null, Guid.Empty);
+            C<TextBox>(form, "txtName").Text = "Visa";
+            C<TextBox>(form, "txtOverdraftLimit").Text = "$1,500.00";
+            C<CheckBox>(form, "chbCreditCard").Checked = true;
+            C<Button>(form, "btnOK").PerformClick();
+            dbAccount acc = new FinDataClassesDataContext().dbAccounts.Single(a => a.AccName == "Visa");
+            Assert.True(acc.IsCreditCard && acc.IsActive);
+            Assert.Equal(1500, acc.OverdraftLimit);
+
+            form = frmAccountInfo.GetInstance(acc.AccountID);
+            form.Show();
+            Assert.Equal("Visa", C<TextBox>(form, "txtName").Text);
+            C<TextBox>(form, "txtNumber").Text = "4111";
+            C<CheckBox>(form, "chbActive").Checked = false;
+            C<Button>(form, "btnOK").PerformClick();
+            Assert.Equal(DialogResult.OK, form.DialogResult);
+            acc = new FinDataClassesDataContext().dbAccounts.Single(a => a.AccountID == acc.AccountID);
+            Assert.Equal("4111", acc.AccNumber);
+            Assert.False(acc.IsActive);
+        }
+
+        [Fact]
+        public void TransferBooksTwoTransactionsInTheTransferCategoryAndMovesTheBalances()
+        {
+            Guid from = NewAccount("Current", 500, new DateTime(2020, 1, 1)), to = NewAccount("Deposit", 0, new DateTime(2020, 1, 1));
+            Assert.True(Transfer(3, from, to, "200").IsDisposed);
+
+            var db = new FinDataClassesDataContext();
+            var moves = db.dbTransactions.Where(t => t.TransDate == new DateTime(2020, 5, 4)).OrderBy(t => t.Type).ToList();
+            Assert.Equal(new[] { from, to }, moves.Select(t => t.Account));
+            Assert.Equal(new short[] { -1, 1 }, moves.Select(t => t.Type));
+            Assert.All(moves, t => Assert.Equal(200, t.Amount));
+            Guid transfers = db.dbCategories.Single(c => c.IsSystem).CategID;
+            Assert.All(moves, t => Assert.Equal(transfers, t.Category));
+            Assert.Equal(300m, Balance(from));
+            Assert.Equal(200m, Balance(to));
+        }
+
+        [Fact]
+        public void DepositToTheCashAccountItselfIsRefused()
+        {
+            var closeMessageBox = new Timer { Interval = 300 };
+            closeMessageBox.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList().ForEach(f => f.Close());
+            closeMessageBox.Start();
+            Guid cash = new FinDataClassesDataContext().dbAccounts.Single(a => a.AutoNumber == 1).AccountID;
+            Book(cash, 100, 1, new DateTime(2020, 1, 1));
+            frmTransferMoney form = Transfer(1, null, cash, "20");
+            closeMessageBox.Stop();
+
+            Assert.Equal(cash, C<ComboBox>(form, "cbxFromAccount").SelectedValue);
+            Assert.False(form.IsDisposed);
+            form.Close();
+            Assert.Equal(1, new FinDataClassesDataContext().dbTransactions.Count(t => t.Account == cash));
+        }
+
+        [Fact]
+        public void BalancesOnAPastDateLeaveOutLaterTransactions()
+        {
+            Guid acc = NewAccount("Wallet", 70, new DateTime(2021, 3, 1, 18, 0, 0));
+            NewAccount("Other", 1, new DateTime(2021, 3, 9));
+            Book(acc, 30, -1, new DateTime(2021, 3, 2));
+
+            frmAccountBalancing form = frmAccountBalancing.InstanceAndShow(null);
+            DataGridView grid = C<DataGridView>(form, "dgvBalances");
+            Func<string> wallet = () => grid.Rows.Cast<DataGridViewRow>().Single(r => "Wallet".Equals(r.Cells[0].Value)).Cells[1].Value.ToString();
+            Assert.Equal("$40.00", wallet());
+            C<DateTimePicker>(form, "dtpDate").Value = new DateTime(2021, 3, 1);
+            Assert.Equal("$70.00", wallet());
+            C<DateTimePicker>(form, "dtpDate").Value = new DateTime(2021, 2, 28);
+            Assert.Equal("$0.00", wallet());
+            form.Close();
+        }
+    }
+}
