@@ -42,7 +42,7 @@ namespace SqlServer
 			C.CreateFunction("datepart", (string p, object d) => Part(p, d));
 			C.CreateFunction("dateadd", (string p, object n, object d) => DateAdd(p, n, d));
 			C.CreateFunction("datediff", (string p, object a, object b) => DateDiff(p, a, b));
-			Do("PRAGMA trusted_schema=1; CREATE TABLE IF NOT EXISTS __functions(name TEXT PRIMARY KEY, type TEXT, body TEXT);" +
+			Do("PRAGMA trusted_schema=1; PRAGMA foreign_keys=1; CREATE TABLE IF NOT EXISTS __functions(name TEXT PRIMARY KEY, type TEXT, body TEXT);" +
 				" CREATE TABLE IF NOT EXISTS __coltypes(name TEXT PRIMARY KEY, type TEXT)");
 		}
 
@@ -181,12 +181,21 @@ namespace SqlServer
 			switch (what)
 			{
 				case "TABLE":
-					if (!alter) { Do("CREATE TABLE " + q + " (" + Cols(st, i + 2, Close(st, i + 1), st.Any(x => U(x) == "IDENTITY")) + ")"); return; }
-					string op = U(st[i + 1]);
-					if (op == "ADD" && U(st[i + 2]) != "CONSTRAINT")
+					string op = alter ? U(st[i + 1]) : "";
+					if (!alter) Do("CREATE TABLE " + q + " (" + Cols(st, i + 2, Close(st, i + 1), st.Any(x => U(x) == "IDENTITY")) + ")");
+					else if (op == "ADD" && U(st[i + 2]) != "CONSTRAINT")
 						foreach (var (a, b) in Parts(st, i + 2, st.Count))
 							Do("ALTER TABLE " + q + " ADD COLUMN " + Col(st.GetRange(a, b - a), false));
 					else if (op == "DROP") Do("ALTER TABLE " + q + " DROP COLUMN \"" + Name(st[^1]) + "\"");
+					// Date columns are kept in the stored date form, whatever writes them.
+					var dates = Query("SELECT name, type FROM pragma_table_info('" + name + "') WHERE type LIKE '%date%'").Rows;
+					foreach (var ev in new[] { "INSERT", "UPDATE" })
+					{
+						Do("DROP TRIGGER IF EXISTS \"" + name + "__" + ev + "\"");
+						if (dates.Count > 0)
+							Do("CREATE TRIGGER \"" + name + "__" + ev + "\" AFTER " + ev + " ON " + q + " BEGIN UPDATE " + q + " SET " +
+								string.Join(", ", dates.Select(c => "\"" + c[0] + "\" = tcast(\"" + c[0] + "\", '" + c[1] + "')")) + " WHERE rowid = new.rowid; END");
+					}
 					return;
 				case "VIEW":
 					int s = Find(st, i, st.Count, "AS") + 1;
@@ -226,7 +235,9 @@ namespace SqlServer
 				int k = c.FindIndex(z => U(z) == "PRIMARY" || U(z) == "UNIQUE");
 				if (U(c[0]) == "CONSTRAINT" || U(c[0]) == "PRIMARY" || U(c[0]) == "UNIQUE")
 				{
-					if (k < 0) continue; // foreign keys and checks are left to the program
+					int f = c.FindIndex(z => U(z) == "FOREIGN");
+					if (f >= 0) res.Add(string.Join(" ", Tr(c.GetRange(f, c.Count - f))));
+					if (k < 0) continue;
 					int p = c.IndexOf("(");
 					res.Add((U(c[k]) == "UNIQUE" || identity ? "UNIQUE (" : "PRIMARY KEY (") +
 						string.Join(", ", c.GetRange(p + 1, Close(c, p) - p - 1).Where(z => U(z) != "ASC" && U(z) != "DESC")) + ")");
@@ -236,8 +247,7 @@ namespace SqlServer
 			return string.Join(", ", res);
 		}
 
-		/// <summary>One column: the T-SQL type name stays the declared type; IDENTITY becomes SQLite's rowid alias;
-		/// a default of a date column is kept in the stored date form.</summary>
+		/// <summary>One column: the T-SQL type name stays the declared type; IDENTITY becomes SQLite's rowid alias.</summary>
 		string Col(List<string> c, bool identity)
 		{
 			string type = Norm(Name(c[1])), s = "\"" + Name(c[0]) + "\" " + type;
@@ -249,11 +259,18 @@ namespace SqlServer
 				if (u == "NOT") s += " NOT NULL";
 				else if (u == "PRIMARY") s += identity ? " UNIQUE" : " PRIMARY KEY";
 				else if (u == "UNIQUE") s += " UNIQUE";
+				else if (u == "REFERENCES")
+				{
+					int e = c[i + 2] == "." ? i + 4 : i + 2;
+					if (e < c.Count && c[e] == "(") e = Close(c, e) + 1;
+					while (e + 2 < c.Count && U(c[e]) == "ON") e += U(c[e + 2]) == "SET" || U(c[e + 2]) == "NO" ? 4 : 3;
+					s += " " + string.Join(" ", Tr(c.GetRange(i, e - i)));
+					i = e - 1;
+				}
 				else if (u == "DEFAULT")
 				{
 					int e = c[i + 1] == "(" ? Close(c, i + 1) : c[i + 1] == "-" ? i + 2 : i + 1;
-					var d = string.Join(" ", Tr(c.GetRange(i + 1, e - i)));
-					s += " DEFAULT (" + (type.Contains("date") ? "tcast(" + d + ", '" + type + "')" : d) + ")";
+					s += " DEFAULT (" + string.Join(" ", Tr(c.GetRange(i + 1, e - i))) + ")";
 					i = e;
 				}
 			}
