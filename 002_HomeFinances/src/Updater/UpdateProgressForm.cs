@@ -54,7 +54,7 @@ namespace HomeFinances.Updater
         {
             lblStep.Text = text;
             // The callers keep the UI thread busy between steps, so the window repaints here.
-            Refresh();
+            Application.DoEvents();
         }
     }
 }
