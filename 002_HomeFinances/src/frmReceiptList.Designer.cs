@@ -2,15 +2,8 @@ namespace HomeFinances
 {
     partial class frmReceiptList
     {
-        /// <summary>
-        /// Required designer variable.
-        /// </summary>
         private System.ComponentModel.IContainer components = null;
 
-        /// <summary>
-        /// Clean up any resources being used.
-        /// </summary>
-        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
         protected override void Dispose(bool disposing)
         {
             unForm = null;
@@ -23,21 +16,17 @@ namespace HomeFinances
 
         #region Windows Form Designer generated code
 
-        /// <summary>
-        /// Required method for Designer support - do not modify
-        /// the contents of this method with the code editor.
-        /// </summary>
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
             this.dgvReceipts = new System.Windows.Forms.DataGridView();
-            this.receiptIDDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.receiptDateDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.transacteeNameDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.aFMDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.amountDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colReceiptID = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colDate = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colPayee = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colAFM = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colAmount = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.qryReceiptListBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.financeDataDataSet = new HomeFinances.FinanceDataDataSet();
             this.qryReceiptListTableAdapter = new HomeFinances.FinanceDataDataSetTableAdapters.qryReceiptListTableAdapter();
@@ -53,11 +42,11 @@ namespace HomeFinances
             this.dgvReceipts.AutoGenerateColumns = false;
             this.dgvReceipts.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvReceipts.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
-            this.receiptIDDataGridViewTextBoxColumn,
-            this.receiptDateDataGridViewTextBoxColumn,
-            this.transacteeNameDataGridViewTextBoxColumn,
-            this.aFMDataGridViewTextBoxColumn,
-            this.amountDataGridViewTextBoxColumn});
+            this.colReceiptID,
+            this.colDate,
+            this.colPayee,
+            this.colAFM,
+            this.colAmount});
             this.dgvReceipts.DataSource = this.qryReceiptListBindingSource;
             this.dgvReceipts.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvReceipts.Location = new System.Drawing.Point(0, 0);
@@ -70,47 +59,42 @@ namespace HomeFinances
             this.dgvReceipts.TabIndex = 0;
             this.dgvReceipts.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvReceipts_CellDoubleClick);
             // 
-            // receiptIDDataGridViewTextBoxColumn
+            // colReceiptID
             // 
-            this.receiptIDDataGridViewTextBoxColumn.DataPropertyName = "ReceiptID";
-            this.receiptIDDataGridViewTextBoxColumn.Name = "receiptIDDataGridViewTextBoxColumn";
-            this.receiptIDDataGridViewTextBoxColumn.ReadOnly = true;
-            this.receiptIDDataGridViewTextBoxColumn.Visible = false;
+            this.colReceiptID.DataPropertyName = "ReceiptID";
+            this.colReceiptID.Name = "colReceiptID";
+            this.colReceiptID.Visible = false;
             // 
-            // receiptDateDataGridViewTextBoxColumn
+            // colDate
             // 
-            this.receiptDateDataGridViewTextBoxColumn.DataPropertyName = "ReceiptDate";
+            this.colDate.DataPropertyName = "ReceiptDate";
             dataGridViewCellStyle1.Format = "d";
-            this.receiptDateDataGridViewTextBoxColumn.DefaultCellStyle = dataGridViewCellStyle1;
-            this.receiptDateDataGridViewTextBoxColumn.HeaderText = "Date";
-            this.receiptDateDataGridViewTextBoxColumn.Name = "receiptDateDataGridViewTextBoxColumn";
-            this.receiptDateDataGridViewTextBoxColumn.ReadOnly = true;
-            this.receiptDateDataGridViewTextBoxColumn.Width = 90;
+            this.colDate.DefaultCellStyle = dataGridViewCellStyle1;
+            this.colDate.HeaderText = "Date";
+            this.colDate.Name = "colDate";
+            this.colDate.Width = 90;
             // 
-            // transacteeNameDataGridViewTextBoxColumn
+            // colPayee
             // 
-            this.transacteeNameDataGridViewTextBoxColumn.DataPropertyName = "TransacteeName";
-            this.transacteeNameDataGridViewTextBoxColumn.HeaderText = "Payee";
-            this.transacteeNameDataGridViewTextBoxColumn.Name = "transacteeNameDataGridViewTextBoxColumn";
-            this.transacteeNameDataGridViewTextBoxColumn.ReadOnly = true;
-            this.transacteeNameDataGridViewTextBoxColumn.Width = 180;
+            this.colPayee.DataPropertyName = "TransacteeName";
+            this.colPayee.HeaderText = "Payee";
+            this.colPayee.Name = "colPayee";
+            this.colPayee.Width = 180;
             // 
-            // aFMDataGridViewTextBoxColumn
+            // colAFM
             // 
-            this.aFMDataGridViewTextBoxColumn.DataPropertyName = "AFM";
-            this.aFMDataGridViewTextBoxColumn.HeaderText = "Tax No";
-            this.aFMDataGridViewTextBoxColumn.Name = "aFMDataGridViewTextBoxColumn";
-            this.aFMDataGridViewTextBoxColumn.ReadOnly = true;
+            this.colAFM.DataPropertyName = "AFM";
+            this.colAFM.HeaderText = "Tax No";
+            this.colAFM.Name = "colAFM";
             // 
-            // amountDataGridViewTextBoxColumn
+            // colAmount
             // 
-            this.amountDataGridViewTextBoxColumn.DataPropertyName = "Amount";
+            this.colAmount.DataPropertyName = "Amount";
             dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             dataGridViewCellStyle2.Format = "C2";
-            this.amountDataGridViewTextBoxColumn.DefaultCellStyle = dataGridViewCellStyle2;
-            this.amountDataGridViewTextBoxColumn.HeaderText = "Amount";
-            this.amountDataGridViewTextBoxColumn.Name = "amountDataGridViewTextBoxColumn";
-            this.amountDataGridViewTextBoxColumn.ReadOnly = true;
+            this.colAmount.DefaultCellStyle = dataGridViewCellStyle2;
+            this.colAmount.HeaderText = "Amount";
+            this.colAmount.Name = "colAmount";
             // 
             // qryReceiptListBindingSource
             // 
@@ -146,11 +130,11 @@ namespace HomeFinances
         #endregion
 
         private System.Windows.Forms.DataGridView dgvReceipts;
-        private System.Windows.Forms.DataGridViewTextBoxColumn receiptIDDataGridViewTextBoxColumn;
-        private System.Windows.Forms.DataGridViewTextBoxColumn receiptDateDataGridViewTextBoxColumn;
-        private System.Windows.Forms.DataGridViewTextBoxColumn transacteeNameDataGridViewTextBoxColumn;
-        private System.Windows.Forms.DataGridViewTextBoxColumn aFMDataGridViewTextBoxColumn;
-        private System.Windows.Forms.DataGridViewTextBoxColumn amountDataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colReceiptID;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colDate;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colPayee;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colAFM;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colAmount;
         private System.Windows.Forms.BindingSource qryReceiptListBindingSource;
         private FinanceDataDataSet financeDataDataSet;
         private HomeFinances.FinanceDataDataSetTableAdapters.qryReceiptListTableAdapter qryReceiptListTableAdapter;

@@ -10,12 +10,12 @@ namespace HomeFinances
         /// window closes builds a new form.
         /// </summary>
         private static frmReceiptList unForm;
-        //------------------------------------------------------------------------
+
         private frmReceiptList()
         {
             InitializeComponent();
         }
-        //------------------------------------------------------------------------
+
         public static frmReceiptList GetInstance()
         {
             if (unForm == null)
@@ -24,7 +24,7 @@ namespace HomeFinances
             }
             return unForm;
         }
-        //------------------------------------------------------------------------
+
         public static frmReceiptList InstanceAndShow(Form parent)
         {
             GetInstance();
@@ -35,19 +35,19 @@ namespace HomeFinances
             unForm.Show();
             return unForm;
         }
-        //------------------------------------------------------------------------
+
         private void frmReceiptList_Load(object sender, EventArgs e)
         {
             this.Text = TranslateUtilities.TranslateText("Receipts");
             RefreshDataGridView();
         }
-        //------------------------------------------------------------------------
+
         private void RefreshDataGridView()
         {
             // ClearBeforeFill is set, so each fill replaces the rows instead of appending to them.
             qryReceiptListTableAdapter.Fill(this.financeDataDataSet.qryReceiptList);
         }
-        //------------------------------------------------------------------------
+
         private void dgvReceipts_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             // A double-click on the header row gives a negative index and opens nothing.
@@ -56,12 +56,11 @@ namespace HomeFinances
                 return;
             }
             // Only an OK result from the receipt dialog reloads the list.
-            if (frmReceiptInfo.GetInstance((Guid)dgvReceipts.Rows[e.RowIndex].Cells[receiptIDDataGridViewTextBoxColumn.Name].
+            if (frmReceiptInfo.GetInstance((Guid)dgvReceipts.Rows[e.RowIndex].Cells[colReceiptID.Name].
                                         Value, false).ShowDialog(this) == DialogResult.OK)
             {
                 RefreshDataGridView();
             }
         }
-        //------------------------------------------------------------------------
     }
 }

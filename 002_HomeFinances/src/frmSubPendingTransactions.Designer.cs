@@ -23,12 +23,12 @@ namespace HomeFinances
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
             this.lblQuestion = new System.Windows.Forms.Label();
             this.dgvPending = new System.Windows.Forms.DataGridView();
-            this.transNameDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.nextDateDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.fromAccountDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.toAccountDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.amountDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.loopsRemainingDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colName = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colDate = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colFrom = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colTo = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colAmount = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colLoops = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.btnYes = new System.Windows.Forms.Button();
             this.btnNo = new System.Windows.Forms.Button();
             this.qryPendingTransactionsBindingSource = new System.Windows.Forms.BindingSource(this.components);
@@ -51,14 +51,15 @@ namespace HomeFinances
             this.dgvPending.AllowUserToAddRows = false;
             this.dgvPending.AllowUserToDeleteRows = false;
             this.dgvPending.AutoGenerateColumns = false;
+            this.dgvPending.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
             this.dgvPending.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvPending.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
-            this.transNameDataGridViewTextBoxColumn,
-            this.nextDateDataGridViewTextBoxColumn,
-            this.fromAccountDataGridViewTextBoxColumn,
-            this.toAccountDataGridViewTextBoxColumn,
-            this.amountDataGridViewTextBoxColumn,
-            this.loopsRemainingDataGridViewTextBoxColumn});
+            this.colName,
+            this.colDate,
+            this.colFrom,
+            this.colTo,
+            this.colAmount,
+            this.colLoops});
             this.dgvPending.DataSource = this.qryPendingTransactionsBindingSource;
             this.dgvPending.Location = new System.Drawing.Point(12, 32);
             this.dgvPending.Name = "dgvPending";
@@ -67,50 +68,46 @@ namespace HomeFinances
             this.dgvPending.Size = new System.Drawing.Size(560, 200);
             this.dgvPending.TabIndex = 1;
             // 
-            // transNameDataGridViewTextBoxColumn
+            // colName
             // 
-            this.transNameDataGridViewTextBoxColumn.DataPropertyName = "TransName";
-            this.transNameDataGridViewTextBoxColumn.HeaderText = "Name";
-            this.transNameDataGridViewTextBoxColumn.Name = "transNameDataGridViewTextBoxColumn";
-            this.transNameDataGridViewTextBoxColumn.Width = 140;
+            this.colName.DataPropertyName = "TransName";
+            this.colName.HeaderText = "Name";
+            this.colName.Name = "colName";
             // 
-            // nextDateDataGridViewTextBoxColumn
+            // colDate
             // 
-            this.nextDateDataGridViewTextBoxColumn.DataPropertyName = "NextDate";
+            this.colDate.DataPropertyName = "NextDate";
             dataGridViewCellStyle1.Format = "d";
-            this.nextDateDataGridViewTextBoxColumn.DefaultCellStyle = dataGridViewCellStyle1;
-            this.nextDateDataGridViewTextBoxColumn.HeaderText = "Date";
-            this.nextDateDataGridViewTextBoxColumn.Name = "nextDateDataGridViewTextBoxColumn";
-            this.nextDateDataGridViewTextBoxColumn.Width = 80;
+            this.colDate.DefaultCellStyle = dataGridViewCellStyle1;
+            this.colDate.HeaderText = "Date";
+            this.colDate.Name = "colDate";
             // 
-            // fromAccountDataGridViewTextBoxColumn
+            // colFrom
             // 
-            this.fromAccountDataGridViewTextBoxColumn.DataPropertyName = "FromAccount";
-            this.fromAccountDataGridViewTextBoxColumn.HeaderText = "From";
-            this.fromAccountDataGridViewTextBoxColumn.Name = "fromAccountDataGridViewTextBoxColumn";
+            this.colFrom.DataPropertyName = "FromAccount";
+            this.colFrom.HeaderText = "From";
+            this.colFrom.Name = "colFrom";
             // 
-            // toAccountDataGridViewTextBoxColumn
+            // colTo
             // 
-            this.toAccountDataGridViewTextBoxColumn.DataPropertyName = "ToAccount";
-            this.toAccountDataGridViewTextBoxColumn.HeaderText = "To";
-            this.toAccountDataGridViewTextBoxColumn.Name = "toAccountDataGridViewTextBoxColumn";
+            this.colTo.DataPropertyName = "ToAccount";
+            this.colTo.HeaderText = "To";
+            this.colTo.Name = "colTo";
             // 
-            // amountDataGridViewTextBoxColumn
+            // colAmount
             // 
-            this.amountDataGridViewTextBoxColumn.DataPropertyName = "Amount";
+            this.colAmount.DataPropertyName = "Amount";
             dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             dataGridViewCellStyle2.Format = "C2";
-            this.amountDataGridViewTextBoxColumn.DefaultCellStyle = dataGridViewCellStyle2;
-            this.amountDataGridViewTextBoxColumn.HeaderText = "Amount";
-            this.amountDataGridViewTextBoxColumn.Name = "amountDataGridViewTextBoxColumn";
-            this.amountDataGridViewTextBoxColumn.Width = 80;
+            this.colAmount.DefaultCellStyle = dataGridViewCellStyle2;
+            this.colAmount.HeaderText = "Amount";
+            this.colAmount.Name = "colAmount";
             // 
-            // loopsRemainingDataGridViewTextBoxColumn
+            // colLoops
             // 
-            this.loopsRemainingDataGridViewTextBoxColumn.DataPropertyName = "LoopsRemaining";
-            this.loopsRemainingDataGridViewTextBoxColumn.HeaderText = "Loops";
-            this.loopsRemainingDataGridViewTextBoxColumn.Name = "loopsRemainingDataGridViewTextBoxColumn";
-            this.loopsRemainingDataGridViewTextBoxColumn.Width = 50;
+            this.colLoops.DataPropertyName = "LoopsRemaining";
+            this.colLoops.HeaderText = "Loops";
+            this.colLoops.Name = "colLoops";
             // 
             // btnYes
             // 
@@ -172,12 +169,12 @@ namespace HomeFinances
 
         private System.Windows.Forms.Label lblQuestion;
         private System.Windows.Forms.DataGridView dgvPending;
-        private System.Windows.Forms.DataGridViewTextBoxColumn transNameDataGridViewTextBoxColumn;
-        private System.Windows.Forms.DataGridViewTextBoxColumn nextDateDataGridViewTextBoxColumn;
-        private System.Windows.Forms.DataGridViewTextBoxColumn fromAccountDataGridViewTextBoxColumn;
-        private System.Windows.Forms.DataGridViewTextBoxColumn toAccountDataGridViewTextBoxColumn;
-        private System.Windows.Forms.DataGridViewTextBoxColumn amountDataGridViewTextBoxColumn;
-        private System.Windows.Forms.DataGridViewTextBoxColumn loopsRemainingDataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colName;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colDate;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colFrom;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colTo;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colAmount;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colLoops;
         private System.Windows.Forms.Button btnYes;
         private System.Windows.Forms.Button btnNo;
         private System.Windows.Forms.BindingSource qryPendingTransactionsBindingSource;

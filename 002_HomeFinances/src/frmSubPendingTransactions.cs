@@ -12,12 +12,12 @@ namespace HomeFinances
         /// dialog closes builds a new form.
         /// </summary>
         private static frmSubPendingTransactions unForm;
-        //------------------------------------------------------------------------
+
         private frmSubPendingTransactions()
         {
             InitializeComponent();
         }
-        //------------------------------------------------------------------------
+
         public static frmSubPendingTransactions GetInstance()
         {
             if (unForm == null)
@@ -26,14 +26,14 @@ namespace HomeFinances
             }
             return unForm;
         }
-        //------------------------------------------------------------------------
+
         private void frmSubPendingTransactions_Load(object sender, EventArgs e)
         {
             this.Text = TranslateUtilities.TranslateText("Pending planned transactions");
             lblQuestion.Text = TranslateUtilities.TranslateText("These planned transactions are due. Execute them now?");
             qryPendingTransactionsTableAdapter.Fill(this.financeDataDataSet.qryPendingTransactions);
         }
-        //------------------------------------------------------------------------
+
         private void btnYes_Click(object sender, EventArgs e)
         {
             FinDataClassesDataContext db = new FinDataClassesDataContext();
@@ -46,12 +46,11 @@ namespace HomeFinances
             DialogResult = DialogResult.Yes;
             Close();
         }
-        //------------------------------------------------------------------------
+
         private void btnNo_Click(object sender, EventArgs e)
         {
             DialogResult = DialogResult.No;
             Close();
         }
-        //------------------------------------------------------------------------
     }
 }
