@@ -12,4 +12,10 @@ fi
 dotnet build HomeFinances.slnx -nologo -v q
 export MONO_IOMAP=all
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
-xvfb-run -a mono "$runner" tests/HomeFinances.Tests/bin/Debug/HomeFinances.Tests.dll -parallel none -noshadow
+set +e
+xvfb-run -a -s "-screen 0 1280x1024x24" mono "$runner" tests/HomeFinances.Tests/bin/Debug/HomeFinances.Tests.dll -parallel none -noshadow | tee /tmp/hf-tests.log
+rc=${PIPESTATUS[0]}
+# The runner's totals as the plain closing line "N passed, N failed".
+sed -n 's/.*Total: \([0-9]*\), Errors: \([0-9]*\), Failed: \([0-9]*\), Skipped: \([0-9]*\).*/\1 \2 \3 \4/p' /tmp/hf-tests.log |
+  while read t e f s; do echo "$((t - e - f - s)) passed, $((e + f)) failed"; done
+exit $rc
