@@ -163,11 +163,11 @@ FROM dbo.tblTransactions t
 WHERE a.IsActive = 1
 GO
 
-/* Categories the user picks from (the system one left out). */
+/* Categories the user picks from (the system one and deactivated ones left out). */
 CREATE VIEW dbo.qryCategories AS
 SELECT CategID, CatName
 FROM dbo.tblCategories
-WHERE IsSystem = 0
+WHERE IsSystem = 0 AND IsActive = 1
 GO
 
 /* The categories plus a "none" row (empty Guid, empty name): item 0 of a payee's default category, no category. */

@@ -97,6 +97,12 @@ namespace HomeFinances
             qryTransacteesTableAdapter.Fill(financeDataDataSet.qryTransactees);
             qryAccountsTableAdapter.Fill(financeDataDataSet.qryAccounts);
 
+            // Under Mono a bound box of two or more rows is left unselected after a fill; the
+            // payee boxes (always holding the "none" row) and the category box start on their
+            // first row as in Windows Forms.
+            cbxTransacteeName.SelectedIndex = cbxTransacteeAFM.SelectedIndex = 0;
+            if (cbxCategory.Items.Count > 0) cbxCategory.SelectedIndex = 0;
+
             // The receipt checkbox is shown only for type -1; other types still save its designer
             // default of checked.
             if (formType != -1)
@@ -181,6 +187,7 @@ namespace HomeFinances
         {
             dbCategory newCategory = new dbCategory();
             newCategory.CatName = newCatName;
+            newCategory.IsActive = true;
             db.dbCategories.InsertOnSubmit(newCategory);
             db.SubmitChanges();
 
@@ -278,8 +285,8 @@ namespace HomeFinances
             newTransaction.TransactionNotes = txtNotes.Text;
             newTransaction.Receipt = chbReceipt.Checked;
 
-            // Runs before the insert so the transaction is checked or adjusted before it is saved.
-            HFUtilities.AllowTransaction(newTransaction);
+            // Runs before the insert; a refused expense is not saved and the form stays open.
+            if (!HFUtilities.AllowTransaction(newTransaction)) return;
 
             db.dbTransactions.InsertOnSubmit(newTransaction);
             db.SubmitChanges();

@@ -105,6 +105,10 @@ namespace HomeFinances
 			// Both adapters fill the same qryTransacteesNoNone table, and ClearBeforeFill is set,
 			// so the second fill replaces the rows of the first.
 			qryTransacteesNoNoneTableAdapter.Fill(financeDataDataSet.qryTransacteesNoNone);
+			// Under Mono a bound box of two or more rows is left unselected after a fill; both
+			// start on the first person as in Windows Forms.
+			if (cbxTransacteeName.Items.Count > 0)
+				cbxTransacteeName.SelectedIndex = cbxTransacteeAFM.SelectedIndex = 0;
 
 			this.Text = TranslateUtilities.TranslateText("Receipt Info :: ");
 			if (isNewRecord)
