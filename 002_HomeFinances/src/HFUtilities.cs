@@ -46,6 +46,18 @@ namespace HomeFinances
         }
 
         /// <summary>
+        /// The value of the box's item, after selecting the item that its typed text names when
+        /// none is selected (as the Windows combo box does on leaving it; Mono's leaves none), so
+        /// a typed name or tax number finds its record. Null when no item has that text.
+        /// </summary>
+        public static object TypedItemValue(ComboBox box)
+        {
+            if (box.SelectedIndex < 0)
+                box.SelectedIndex = box.FindStringExact(box.Text);
+            return box.SelectedValue;
+        }
+
+        /// <summary>
         /// An expense is allowed when its account's balance plus overdraft limit covers it; when it
         /// does not, the user is told. Income is always allowed.
         /// </summary>

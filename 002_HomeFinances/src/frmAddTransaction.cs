@@ -147,7 +147,7 @@ namespace HomeFinances
 
         private void SetCbxTransacteeName()
         {
-            if (cbxTransacteeAFM.SelectedValue == null)
+            if (HFUtilities.TypedItemValue(cbxTransacteeAFM) == null)
             {
                 AddTransactee("AFM", cbxTransacteeAFM.Text);
             }
@@ -160,7 +160,7 @@ namespace HomeFinances
 
         private void SetCbxTransacteeAFM()
         {
-            if (cbxTransacteeName.SelectedValue == null)
+            if (HFUtilities.TypedItemValue(cbxTransacteeName) == null)
             {
                 AddTransactee("Name", cbxTransacteeName.Text);
             }
@@ -173,7 +173,7 @@ namespace HomeFinances
 
         private void cbxCategory_Validated(object sender, EventArgs e)
         {
-            if (cbxCategory.SelectedValue == null)
+            if (HFUtilities.TypedItemValue(cbxCategory) == null)
             {
                 AddNewCategory(cbxCategory.Text);
             }

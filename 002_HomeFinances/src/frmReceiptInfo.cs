@@ -233,7 +233,7 @@ namespace HomeFinances
         /// </summary>
         private void SetCbxTransacteeName()
         {
-            if (cbxTransacteeAFM.SelectedValue == null)
+            if (HFUtilities.TypedItemValue(cbxTransacteeAFM) == null)
                 AddTransactee("AFM", cbxTransacteeAFM.Text);
             else
                 cbxTransacteeName.SelectedValue = cbxTransacteeAFM.SelectedValue;
@@ -241,7 +241,7 @@ namespace HomeFinances
         }
         private void SetCbxTransacteeAFM()
         {
-            if (cbxTransacteeName.SelectedValue == null)
+            if (HFUtilities.TypedItemValue(cbxTransacteeName) == null)
                 AddTransactee("Name", cbxTransacteeName.Text);
             else
                 cbxTransacteeAFM.SelectedValue = cbxTransacteeName.SelectedValue;
