@@ -66,6 +66,7 @@ namespace HomeFinances {
             {
                 this.txtCatName.Text = null;
                 this.cbxParent.SelectedItem = null;
+                this.selectedCategory = null;
             }
             else
             {
@@ -129,16 +130,17 @@ namespace HomeFinances {
             if (this.selectedCategory != null)
             {
                 // Children are moved to the deleted category's own parent before it is
-                // deactivated, keeping them visible one level up.
+                // deactivated, keeping them visible one level up (children of a root become roots).
                 List<dbCategory> children = this.db.dbCategories.Where(child => child.ParentCategory == this.selectedCategory.CategID && child.CategID != this.selectedCategory.CategID && child.IsSystem == false && child.IsActive == true).ToList();
                 foreach (dbCategory item in children)
                 {
-                    item.ParentCategory = this.selectedCategory.ParentCategory;
+                    item.ParentCategory = this.selectedCategory.ParentCategory == this.selectedCategory.CategID ? item.CategID : this.selectedCategory.ParentCategory;
                     this.db.SubmitChanges();
                 }
                 this.selectedCategory.IsActive = false;
                 this.db.SubmitChanges();
             }
+            this.trvCategories.SelectedNode = null;
             this.PopulateTreeView();
             // Called with a null node to clear the editor fields and the payee grid.
             this.trvCategories_AfterSelect(sender, new TreeViewEventArgs(null));
