@@ -142,6 +142,8 @@ namespace HomeFinances
             dgvBudgeting.Columns["Budget"].DefaultCellStyle.Format = "C2";
             dgvBudgeting.Columns["Budget"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
             dgvBudgeting.Columns["Budget"].AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
+            // Mono makes the columns of a plain list read-only.
+            dgvBudgeting.Columns["Budget"].ReadOnly = false;
         }
 
         private void cbxBudgetType_SelectedIndexChanged(object sender, EventArgs e)
