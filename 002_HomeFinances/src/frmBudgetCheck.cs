@@ -131,6 +131,8 @@ namespace HomeFinances
                     dgRow.DefaultCellStyle.BackColor = Color.Red;
                 }
             }
+            // Mono does not repaint a row when its style changes.
+            dgvBudgetCheck.Invalidate();
         }
 
 
