@@ -78,6 +78,8 @@ namespace HomeFinances
             this.qryTransacteesTableAdapter.Fill(this.financeDataDataSet.qryTransactees);
 
             this.qryCategoriesTableAdapter.Fill(this.financeDataDataSet.qryCategories);
+            // Mono leaves a bound combo unselected after its table is filled; Windows selects the first row.
+            cbxFromAccount.SelectedIndex = cbxToAccount.SelectedIndex = cbxTransactee.SelectedIndex = cbxCategory.SelectedIndex = 0;
 
             this.Text = TranslateUtilities.TranslateText("Planned Transactions :: ");
 
