@@ -85,7 +85,6 @@ namespace HomeFinances
             this.dgvPlannedTransactions.ReadOnly = true;
             this.dgvPlannedTransactions.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvPlannedTransactions_CellClick);
             this.dgvPlannedTransactions.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvPlannedTransactions_CellDoubleClick);
-            this.dgvPlannedTransactions.CellMouseDoubleClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dgvPlannedTransactions_CellMouseDoubleClick);
             // 
             // planTransIDDataGridViewTextBoxColumn
             // 

@@ -100,6 +100,8 @@ namespace HomeFinances
             {
                 RefreshDataGridView();
             }
+            // A closed dialog is not disposed, so it is disposed here for the next one to load its own row.
+            frmPlannedTransactionInfo.GetInstance(Guid.Empty).Dispose();
         }
         //------------------------------------------------------------------------
         private void dgvPlannedTransactions_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
