@@ -44,7 +44,7 @@ namespace HomeFinances.Updater
                     {
                         localFile = updateFile.Replace(hfService.UpdateBaseFolder(), "");
                         string localPath = Application.StartupPath + "\\" +
-                                           (localFile.ToLower() == Application.ExecutablePath.Replace(Application.StartupPath,"").Replace("\\","").ToLower() ? "New_" : "") +
+                                           (localFile.ToLower() == Application.ExecutablePath.Replace(Application.StartupPath,"").Trim('\\','/').ToLower() ? "New_" : "") +
                                            localFile;
                         if (!IsInsideFolder(Application.StartupPath, localPath))
                             throw new InvalidOperationException("Update file path is outside the application folder.");
@@ -83,7 +83,7 @@ namespace HomeFinances.Updater
 
         private static bool IsInsideFolder(string baseFolder, string path)
         {
-            string basePath = Path.GetFullPath(baseFolder).TrimEnd('\\', '/') + "\\";
+            string basePath = Path.GetFullPath(Path.GetFullPath(baseFolder).TrimEnd('\\', '/') + "\\");
             string fullPath = Path.GetFullPath(path);
             return fullPath.StartsWith(basePath, StringComparison.OrdinalIgnoreCase);
         }
@@ -123,7 +123,7 @@ namespace HomeFinances.Updater
             {
                 Process updater = new Process();
                 ProcessStartInfo startInfo = new ProcessStartInfo(Application.StartupPath + "\\AppUpdater.exe",
-                                             Application.ExecutablePath.Replace(Application.StartupPath, "").Replace("\\", ""));
+                                             Application.ExecutablePath.Replace(Application.StartupPath, "").Trim('\\', '/'));
                 updater.StartInfo = startInfo;
                 updater.Start();
             }
