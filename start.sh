@@ -20,9 +20,5 @@ dotnet stubs/UpdateService/bin/Debug/UpdateService.dll --port 18080 --folder "$f
 trap 'kill $sql $upd; [ -n "$HF_UPDATE_FOLDER" ] || rm -r "$folder"' EXIT
 for port in 14330 18080; do until (: </dev/tcp/127.0.0.1/$port) 2>/dev/null; do sleep 0.2; done; done
 export bin MONO_IOMAP=all
-run() {
-  mono $bin/HomeFinances.exe || true
-  while pgrep -f "$bin.(HomeFinances|AppUpdater).exe" >/dev/null; do sleep 1; done
-}
-export -f run
-if [ -n "$DISPLAY" ]; then run; else xvfb-run -a bash -c run; fi
+x="xvfb-run -a"; [ -z "$DISPLAY" ] || x=
+$x bash -c 'mono $bin/HomeFinances.exe; while pgrep -f "$bin.(HomeFinances|AppUpdater).exe" >/dev/null; do sleep 1; done'

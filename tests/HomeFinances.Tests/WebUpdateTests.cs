@@ -5,6 +5,7 @@ using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using Xunit;
 
@@ -41,7 +42,7 @@ namespace HomeFinances.Tests
         }
 
         [Fact]
-        public void NewerVersionIsDownloadedBesideTheExeAndAppUpdaterSwapsItIn()
+        public async Task NewerVersionIsDownloadedBesideTheExeAndAppUpdaterSwapsItIn()
         {
             Process service;
             string files, url = StartService(out service, out files);
@@ -64,12 +65,12 @@ namespace HomeFinances.Tests
                 {
                     // AppUpdater and the restarted program share this output, so it ends when all three have exited.
                     var output = program.StandardOutput.ReadToEndAsync();
-                    bool ended = output.Wait(90000);
+                    bool ended = await Task.WhenAny(output, Task.Delay(90000)) == output;
                     if (!ended)
                         program.Kill();
                     Assert.True(ended, "program, AppUpdater or restart still running");
-                    Assert.Contains("Updating application", output.Result);
-                    Assert.Contains("Proper usage", output.Result);
+                    Assert.Contains("Updating application", await output);
+                    Assert.Contains("Proper usage", await output);
                 }
                 Assert.Equal("new version", File.ReadAllText(Path.Combine(app, "Readme.txt")));
                 Assert.Equal(File.ReadAllBytes(Path.Combine(bin, "AppUpdater.exe")), File.ReadAllBytes(Path.Combine(app, "HomeFinances.exe")));
