@@ -93,7 +93,6 @@ namespace HomeFinances
             this.dgvTransactees.ReadOnly = true;
             this.dgvTransactees.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvTransactees_CellClick);
             this.dgvTransactees.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvTransactees_CellDoubleClick);
-            this.dgvTransactees.CellMouseDoubleClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dgvTransactees_CellMouseDoubleClick);
             // 
             // persIDDataGridViewTextBoxColumn
             // 
