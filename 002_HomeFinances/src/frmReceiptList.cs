@@ -61,6 +61,8 @@ namespace HomeFinances
             {
                 RefreshDataGridView();
             }
+            // A closed dialog is not disposed, so it is disposed here for the next receipt window to be a new one.
+            frmReceiptInfo.GetInstance().Dispose();
         }
     }
 }
