@@ -1,9 +1,9 @@
 using System;
 using System.Data.SqlClient;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static HomeFinances.Tests.FormAccess;
 
 namespace HomeFinances.Tests
 {
@@ -14,11 +14,6 @@ namespace HomeFinances.Tests
         public AccountWindowsTests(SqlServerStandInFixture server)
         {
             this.server = server;
-        }
-
-        private static T C<T>(Form form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
         }
 
         private static Guid NewAccount(string name, double income, DateTime date)
@@ -54,11 +49,11 @@ namespace HomeFinances.Tests
         {
             frmTransferMoney form = frmTransferMoney.InstanceAndShow(null, mode);
             if (from != null)
-                C<ComboBox>(form, "cbxFromAccount").SelectedValue = from;
-            C<ComboBox>(form, "cbxToAccount").SelectedValue = to;
-            C<TextBox>(form, "txtAmount").Text = amount;
-            C<DateTimePicker>(form, "dtpDate").Value = new DateTime(2020, 5, 4);
-            C<Button>(form, "btnOK").PerformClick();
+                Field<ComboBox>(form, "cbxFromAccount").SelectedValue = from;
+            Field<ComboBox>(form, "cbxToAccount").SelectedValue = to;
+            Field<TextBox>(form, "txtAmount").Text = amount;
+            Field<DateTimePicker>(form, "dtpDate").Value = new DateTime(2020, 5, 4);
+            Field<Button>(form, "btnOK").PerformClick();
             return form;
         }
 
@@ -66,20 +61,20 @@ namespace HomeFinances.Tests
         public void AccountInfoInsertsANewAccountThenUpdatesIt()
         {
             frmAccountInfo form = frmAccountInfo.InstanceAndShow(null, Guid.Empty);
-            C<TextBox>(form, "txtName").Text = "Visa";
-            C<TextBox>(form, "txtOverdraftLimit").Text = "$1,500.00";
-            C<CheckBox>(form, "chbCreditCard").Checked = true;
-            C<Button>(form, "btnOK").PerformClick();
+            Field<TextBox>(form, "txtName").Text = "Visa";
+            Field<TextBox>(form, "txtOverdraftLimit").Text = "$1,500.00";
+            Field<CheckBox>(form, "chbCreditCard").Checked = true;
+            Field<Button>(form, "btnOK").PerformClick();
             dbAccount acc = new FinDataClassesDataContext().dbAccounts.Single(a => a.AccName == "Visa");
             Assert.True(acc.IsCreditCard && acc.IsActive);
             Assert.Equal(1500, acc.OverdraftLimit);
 
             form = frmAccountInfo.GetInstance(acc.AccountID);
             form.Show();
-            Assert.Equal("Visa", C<TextBox>(form, "txtName").Text);
-            C<TextBox>(form, "txtNumber").Text = "4111";
-            C<CheckBox>(form, "chbActive").Checked = false;
-            C<Button>(form, "btnOK").PerformClick();
+            Assert.Equal("Visa", Field<TextBox>(form, "txtName").Text);
+            Field<TextBox>(form, "txtNumber").Text = "4111";
+            Field<CheckBox>(form, "chbActive").Checked = false;
+            Field<Button>(form, "btnOK").PerformClick();
             Assert.Equal(DialogResult.OK, form.DialogResult);
             acc = new FinDataClassesDataContext().dbAccounts.Single(a => a.AccountID == acc.AccountID);
             Assert.Equal("4111", acc.AccNumber);
@@ -114,7 +109,7 @@ namespace HomeFinances.Tests
             frmTransferMoney form = Transfer(1, null, cash, "20");
             closeMessageBox.Stop();
 
-            Assert.Equal(cash, C<ComboBox>(form, "cbxFromAccount").SelectedValue);
+            Assert.Equal(cash, Field<ComboBox>(form, "cbxFromAccount").SelectedValue);
             Assert.False(form.IsDisposed);
             form.Close();
             Assert.Equal(1, new FinDataClassesDataContext().dbTransactions.Count(t => t.Account == cash));
@@ -128,12 +123,12 @@ namespace HomeFinances.Tests
             Book(acc, 30, -1, new DateTime(2021, 3, 2));
 
             frmAccountBalancing form = frmAccountBalancing.InstanceAndShow(null);
-            DataGridView grid = C<DataGridView>(form, "dgvBalances");
+            DataGridView grid = Field<DataGridView>(form, "dgvBalances");
             Func<string> wallet = () => grid.Rows.Cast<DataGridViewRow>().Single(r => "Wallet".Equals(r.Cells[0].Value)).Cells[1].Value.ToString();
             Assert.Equal("$40.00", wallet());
-            C<DateTimePicker>(form, "dtpDate").Value = new DateTime(2021, 3, 1);
+            Field<DateTimePicker>(form, "dtpDate").Value = new DateTime(2021, 3, 1);
             Assert.Equal("$70.00", wallet());
-            C<DateTimePicker>(form, "dtpDate").Value = new DateTime(2021, 2, 28);
+            Field<DateTimePicker>(form, "dtpDate").Value = new DateTime(2021, 2, 28);
             Assert.Equal("$0.00", wallet());
             form.Close();
         }

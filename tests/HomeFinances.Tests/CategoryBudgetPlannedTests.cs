@@ -2,27 +2,17 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static HomeFinances.Tests.FormAccess;
 
 namespace HomeFinances.Tests
 {
     public class CategoryBudgetPlannedTests : IClassFixture<SqlServerStandInFixture>
     {
-        internal static T C<T>(Form form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
-        private static void Call(Form form, string handler, EventArgs e)
-        {
-            form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, e });
-        }
-
         private static IEnumerable<DataGridViewRow> Rows(Form form, string grid)
         {
-            return C<DataGridView>(form, grid).Rows.Cast<DataGridViewRow>();
+            return Field<DataGridView>(form, grid).Rows.Cast<DataGridViewRow>();
         }
 
         private static Guid Category(string name, Guid? parent = null)
@@ -53,8 +43,8 @@ namespace HomeFinances.Tests
 
         private static void Month(Form form, int month, int year)
         {
-            C<ComboBox>(form, "cbxMonth").SelectedItem = month;
-            C<ComboBox>(form, "cbxYear").SelectedItem = year;
+            Field<ComboBox>(form, "cbxMonth").SelectedItem = month;
+            Field<ComboBox>(form, "cbxYear").SelectedItem = year;
             Call(form, "cbxYear_SelectionChangeCommitted", EventArgs.Empty);
         }
 
@@ -62,9 +52,9 @@ namespace HomeFinances.Tests
         public void CategoryTreeAddsRenamesMovesAndDeletes()
         {
             frmCategories form = frmCategories.InstanceAndShow(null);
-            TreeView tree = C<TreeView>(form, "trvCategories");
+            TreeView tree = Field<TreeView>(form, "trvCategories");
             for (int i = 0; i < 3; i++)
-                C<Button>(form, "btnAddCategory").PerformClick();
+                Field<Button>(form, "btnAddCategory").PerformClick();
             Guid[] ids = new FinDataClassesDataContext().dbCategories.Where(c => c.CatName == "New Category").Select(c => c.CategID).ToArray();
             Func<int, TreeNode> node = i => tree.Nodes.Find(ids[i].ToString(), true)[0];
             Func<int, string> stored = i =>
@@ -76,8 +66,8 @@ namespace HomeFinances.Tests
             foreach (int i in new[] { 1, 2, 0 })
             {
                 tree.SelectedNode = node(i);
-                C<TextBox>(form, "txtCatName").Text = "Cat" + i;
-                C<ComboBox>(form, "cbxParent").SelectedValue = ids[Math.Max(i - 1, 0)];
+                Field<TextBox>(form, "txtCatName").Text = "Cat" + i;
+                Field<ComboBox>(form, "cbxParent").SelectedValue = ids[Math.Max(i - 1, 0)];
                 tree.SelectedNode = node((i + 1) % 3);
             }
             tree.SelectedNode = node(2);
@@ -86,11 +76,11 @@ namespace HomeFinances.Tests
             Insert(new dbTransactee { PersonName = "Power Co", Category = ids[1] });
             tree.SelectedNode = node(1);
             Assert.Equal("Power Co", Rows(form, "dgvTransactees").Single().Cells["PersonName"].Value);
-            C<Button>(form, "btnDeleteCategory").PerformClick();
+            Field<Button>(form, "btnDeleteCategory").PerformClick();
             Assert.Empty(Rows(form, "dgvTransactees"));
             Assert.Equal(new[] { "Cat1 off in 0", "Cat2 in 0" }, new[] { stored(1), stored(2) });
             tree.SelectedNode = node(0);
-            C<Button>(form, "btnDeleteCategory").PerformClick();
+            Field<Button>(form, "btnDeleteCategory").PerformClick();
             Assert.Equal("Cat2 in 2", stored(2));
             Assert.NotNull(tree.Nodes[ids[2].ToString()]);
             form.Close();
@@ -107,7 +97,7 @@ namespace HomeFinances.Tests
             Func<Guid, DataGridViewRow> row = id => Rows(form, "dgvBudgeting").SingleOrDefault(r => ((dbBudget)r.DataBoundItem).Category == id);
             Month(form, month, year - yearsBack);
             Assert.Null(row(snacks));
-            DataGridView grid = C<DataGridView>(form, "dgvBudgeting");
+            DataGridView grid = Field<DataGridView>(form, "dgvBudgeting");
             grid.CurrentCell = row(food).Cells["Budget"];
             Assert.True(grid.BeginEdit(true));
             grid.EditingControl.Text = "250";
@@ -133,9 +123,9 @@ namespace HomeFinances.Tests
 
             frmBudgetCheck form = frmBudgetCheck.InstanceAndShow(null);
             Month(form, 3, 2022);
-            Assert.Equal(140.ToString("C2"), C<TextBox>(form, "txtTotalSpent").Text);
+            Assert.Equal(140.ToString("C2"), Field<TextBox>(form, "txtTotalSpent").Text);
             Assert.Equal(new object[] { "Car", Color.Red, "Gifts", Color.Empty }, Rows(form, "dgvBudgetCheck").SelectMany(r => new[] { r.Cells[2].Value, r.DefaultCellStyle.BackColor }));
-            C<RadioButton>(form, "rbnExceededOnly").Checked = true;
+            Field<RadioButton>(form, "rbnExceededOnly").Checked = true;
             Assert.Equal(new[] { "Car 3", "Gifts 4" }, Rows(form, "dgvBudgetCheck").Select(r => r.Cells[2].Value + " " + r.Cells[1].Value));
             form.Close();
         }
@@ -155,11 +145,11 @@ namespace HomeFinances.Tests
         {
             Guid lease = Category("Lease");
             frmPlannedTransactionInfo form = frmPlannedTransactionInfo.InstanceAndShow(null, Guid.Empty);
-            C<TextBox>(form, "txtName").Text = "Flat";
-            C<ComboBox>(form, "cbxCategory").SelectedValue = lease;
-            C<TextBox>(form, "txtAmount").Text = "$600.00";
-            C<TextBox>(form, "txtLoopsRemaining").Text = "3";
-            C<Button>(form, "btnOK").PerformClick();
+            Field<TextBox>(form, "txtName").Text = "Flat";
+            Field<ComboBox>(form, "cbxCategory").SelectedValue = lease;
+            Field<TextBox>(form, "txtAmount").Text = "$600.00";
+            Field<TextBox>(form, "txtLoopsRemaining").Text = "3";
+            Field<Button>(form, "btnOK").PerformClick();
             dbPlannedTransaction flat = Plan("Flat");
             Assert.Null(flat.FromAccount ?? flat.ToAccount ?? flat.Transactee);
             Assert.Equal(lease + " 600", flat.Category + " " + flat.Amount);
@@ -174,9 +164,9 @@ namespace HomeFinances.Tests
             var timer = new Timer { Interval = 200, Enabled = true };
             timer.Tick += (s, e) => Application.OpenForms.OfType<frmPlannedTransactionInfo>().Where(f => f.Visible).ToList().ForEach(f =>
             {
-                seen.Add(C<TextBox>(f, "txtName").Text);
-                C<TextBox>(f, "txtAmount").Text = "$650.00";
-                C<Button>(f, seen.Count == 1 ? "btnOK" : "btnCancel").PerformClick();
+                seen.Add(Field<TextBox>(f, "txtName").Text);
+                Field<TextBox>(f, "txtAmount").Text = "$650.00";
+                Field<Button>(f, seen.Count == 1 ? "btnOK" : "btnCancel").PerformClick();
             });
             for (int row = 0; row < 2; row++)
                 Call(list, "dgvPlannedTransactions_CellDoubleClick", new DataGridViewCellEventArgs(0, row));
@@ -184,7 +174,7 @@ namespace HomeFinances.Tests
             Assert.Equal(new[] { "Flat", "Due in 2" }, seen);
             Assert.Equal(650, Plan("Flat").Amount);
 
-            Call(list, "dgvPlannedTransactions_CellClick", new DataGridViewCellEventArgs(C<DataGridViewColumn>(list, "deleteMeColumn").Index, 1));
+            Call(list, "dgvPlannedTransactions_CellClick", new DataGridViewCellEventArgs(Field<DataGridViewColumn>(list, "deleteMeColumn").Index, 1));
             Assert.Equal(new[] { "Flat", "Due in 3" }, Names(list));
             list.Close();
             dbPlannedTransaction ended = Plan("Due in 2");

@@ -3,9 +3,9 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static HomeFinances.Tests.FormAccess;
 
 namespace HomeFinances.Tests
 {
@@ -15,8 +15,7 @@ namespace HomeFinances.Tests
         {
             Environment.SetEnvironmentVariable("HF_SCAN_FILE", file);
             using (frmImportDocument form = frmImportDocument.GetInstance())
-                typeof(frmImportDocument).GetMethod("button1_Click", BindingFlags.NonPublic | BindingFlags.Instance)
-                    .Invoke(form, new object[] { null, EventArgs.Empty });
+                Call(form, "button1_Click");
         }
 
         [Fact]
@@ -37,7 +36,7 @@ namespace HomeFinances.Tests
 
             using (frmDocumentList list = frmDocumentList.InstanceAndShow(null))
             {
-                var grid = (DataGridView)typeof(frmDocumentList).GetField("dataGridView1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(list);
+                var grid = Field<DataGridView>(list, "dataGridView1");
                 Assert.Equal(doc.DocumentID, grid.Rows[0].Cells[0].Value);
             }
 

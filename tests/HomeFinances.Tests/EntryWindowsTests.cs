@@ -6,6 +6,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static HomeFinances.Tests.FormAccess;
 
 namespace HomeFinances.Tests
 {
@@ -18,22 +19,11 @@ namespace HomeFinances.Tests
 
         private static FinDataClassesDataContext Fresh => new FinDataClassesDataContext();
 
-        private const BindingFlags Member = BindingFlags.NonPublic | BindingFlags.Instance;
-
-        private static T F<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, Member).GetValue(form);
-        }
-
-        private static void Call(object form, string name, params object[] args)
-        {
-            form.GetType().GetMethod(name, Member).Invoke(form, args.Length > 0 ? args : new object[] { null, EventArgs.Empty });
-        }
 
         // Typing into a box, then leaving it.
         private static void Type(Form form, string box, string text)
         {
-            var cbx = F<ComboBox>(form, box);
+            var cbx = Field<ComboBox>(form, box);
             cbx.SelectedIndex = -1;
             cbx.Text = text;
             Call(form, box + "_Validated");
@@ -56,12 +46,12 @@ namespace HomeFinances.Tests
 
         private static DataGridViewRow Row(Form list, string grid, Guid id)
         {
-            return F<DataGridView>(list, grid).Rows.Cast<DataGridViewRow>().SingleOrDefault(r => (Guid)((DataRowView)r.DataBoundItem)[0] == id);
+            return Field<DataGridView>(list, grid).Rows.Cast<DataGridViewRow>().SingleOrDefault(r => (Guid)((DataRowView)r.DataBoundItem)[0] == id);
         }
 
         private static void Delete(Form list, string grid, string column, int row)
         {
-            Call(list, grid + "_CellClick", F<DataGridView>(list, grid), new DataGridViewCellEventArgs(F<DataGridViewColumn>(list, column).Index, row));
+            Call(list, grid + "_CellClick", Field<DataGridView>(list, grid), new DataGridViewCellEventArgs(Field<DataGridViewColumn>(list, column).Index, row));
         }
 
         private T Add<T>(T row) where T : class
@@ -86,14 +76,14 @@ namespace HomeFinances.Tests
         private static frmAddTransaction Entry(bool several, short type, dbAccount acc, string amount)
         {
             var form = frmAddTransaction.InstanceAndShow(null, several, type);
-            F<ComboBox>(form, "cbxAccount").SelectedValue = acc.AccountID;
-            F<TextBox>(form, "txtAmount").Text = amount;
+            Field<ComboBox>(form, "cbxAccount").SelectedValue = acc.AccountID;
+            Field<TextBox>(form, "txtAmount").Text = amount;
             return form;
         }
 
         private static Guid First(Form form, string box)
         {
-            return (Guid)((DataRowView)F<ComboBox>(form, box).Items[0])[0];
+            return (Guid)((DataRowView)Field<ComboBox>(form, box).Items[0])[0];
         }
 
         [Fact]
@@ -138,7 +128,7 @@ namespace HomeFinances.Tests
             var acc = Account("Payroll", 0, 0);
             var form = Entry(true, 1, acc, "250");
             Guid first = First(form, "cbxCategory");
-            Assert.DoesNotContain("Archived", F<ComboBox>(form, "cbxCategory").Items.Cast<DataRowView>().Select(r => r["CatName"]));
+            Assert.DoesNotContain("Archived", Field<ComboBox>(form, "cbxCategory").Items.Cast<DataRowView>().Select(r => r["CatName"]));
             Call(form, "btnOK_Click");
 
             Assert.Equal(first, Fresh.dbTransactions.Single(t => t.Account == acc.AccountID && t.Amount == 250).Category);
@@ -154,7 +144,7 @@ namespace HomeFinances.Tests
             var payee = Add(new dbTransactee { PersonName = "Bakery", AFM = "123456789" });
             var form = frmAddTransaction.InstanceAndShow(null, false, -1);
             Type(form, "cbxTransacteeAFM", "123456789");
-            Assert.Equal(payee.PersID, F<ComboBox>(form, "cbxTransacteeName").SelectedValue);
+            Assert.Equal(payee.PersID, Field<ComboBox>(form, "cbxTransacteeName").SelectedValue);
             form.Close();
         }
 
@@ -181,13 +171,13 @@ namespace HomeFinances.Tests
             Guid first = First(form, "cbxTransacteeName");
             foreach (var amount in new[] { "12.5", "7" })
             {
-                F<TextBox>(frmReceiptInfo.GetInstance(), "txtAmount").Text = amount;
+                Field<TextBox>(frmReceiptInfo.GetInstance(), "txtAmount").Text = amount;
                 Call(frmReceiptInfo.GetInstance(), "btnOK_Click");
             }
             Assert.NotSame(form, frmReceiptInfo.GetInstance());
             frmReceiptInfo.GetInstance().Close();
 
-            F<TextBox>(frmReceiptInfo.InstanceAndShow(null, Guid.Empty, false), "txtAmount").Text = "3";
+            Field<TextBox>(frmReceiptInfo.InstanceAndShow(null, Guid.Empty, false), "txtAmount").Text = "3";
             Call(frmReceiptInfo.GetInstance(), "btnOK_Click");
             Assert.Null(frmReceiptInfo.GetInstance());
             Assert.Equal(new[] { 3, 7, 12.5 }, Fresh.dbReceipts.Where(r => r.Transactee == first).Select(r => r.Amount).OrderBy(a => a));

@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Configuration;
 using System.Windows.Forms;
 using Xunit;
+using static HomeFinances.Tests.FormAccess;
 
 namespace HomeFinances.Tests
 {
@@ -35,7 +36,7 @@ namespace HomeFinances.Tests
         private static string FileMenuText()
         {
             using (MainForm form = NewMainForm())
-                return CategoryBudgetPlannedTests.C<ToolStripMenuItem>(form, "fileToolStripMenuItem").Text;
+                return Field<ToolStripMenuItem>(form, "fileToolStripMenuItem").Text;
         }
 
         [Fact]

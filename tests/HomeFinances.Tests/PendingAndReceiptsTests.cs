@@ -10,6 +10,7 @@ using System.Windows.Forms;
 using HomeFinances.FinanceDataDataSetTableAdapters;
 using HomeFinances.Updater;
 using Xunit;
+using static HomeFinances.Tests.FormAccess;
 
 namespace HomeFinances.Tests
 {
@@ -20,16 +21,6 @@ namespace HomeFinances.Tests
         public PendingAndReceiptsTests(SqlServerStandInFixture server)
         {
             this.server = server;
-        }
-
-        private static object Call(object form, string handler, EventArgs e = null)
-        {
-            return form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, e ?? EventArgs.Empty });
-        }
-
-        private static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
         }
 
         /// <summary>A monthly expense of the cash account, next due at the given time.</summary>

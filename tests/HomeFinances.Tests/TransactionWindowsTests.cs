@@ -1,8 +1,8 @@
 using System;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static HomeFinances.Tests.FormAccess;
 
 namespace HomeFinances.Tests
 {
@@ -13,14 +13,9 @@ namespace HomeFinances.Tests
 
         public TransactionWindowsTests(SqlServerStandInFixture server) { }
 
-        private static T F<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
         private static int Rows(Form list)
         {
-            return F<DataGridView>(list, "dgvTransactions").Rows.Count;
+            return Field<DataGridView>(list, "dgvTransactions").Rows.Count;
         }
 
         private dbAccount Account(string name)
@@ -66,12 +61,12 @@ namespace HomeFinances.Tests
             Book(other, cat, DateTime.Today);
 
             Form list = frmTransactions.InstanceAndShow(null, true);
-            ComboBox cbx = F<ComboBox>(list, "cbxAccount");
+            ComboBox cbx = Field<ComboBox>(list, "cbxAccount");
             cbx.SelectedValue = acc.AccountID;
-            list.GetType().GetMethod("cbxAccount_SelectionChangeCommitted", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(list, new object[] { cbx, EventArgs.Empty });
+            Call(list, "cbxAccount_SelectionChangeCommitted", cbx, EventArgs.Empty);
 
             Assert.Equal(2, Rows(list));
-            Assert.All(F<DataGridView>(list, "dgvTransactions").Rows.Cast<DataGridViewRow>(), r => Assert.Equal("Activity", r.Cells[1].Value));
+            Assert.All(Field<DataGridView>(list, "dgvTransactions").Rows.Cast<DataGridViewRow>(), r => Assert.Equal("Activity", r.Cells[1].Value));
             list.Close();
         }
 
@@ -98,10 +93,10 @@ namespace HomeFinances.Tests
             dbCategory cat = Category("Payee default", null);
             Form info = frmTransacteeInfo.GetInstance(Guid.Empty);
             info.Show();
-            F<TextBox>(info, "txtName").Text = "Power Co";
-            F<TextBox>(info, "txtAFM").Text = "123456789";
-            F<ComboBox>(info, "cbxCategory").SelectedValue = cat.CategID;
-            F<Button>(info, "btnOK").PerformClick();
+            Field<TextBox>(info, "txtName").Text = "Power Co";
+            Field<TextBox>(info, "txtAFM").Text = "123456789";
+            Field<ComboBox>(info, "cbxCategory").SelectedValue = cat.CategID;
+            Field<Button>(info, "btnOK").PerformClick();
 
             dbTransactee added = new FinDataClassesDataContext().dbTransactees.Single(t => t.PersonName == "Power Co");
             Assert.Equal("123456789", added.AFM.Trim());
@@ -109,10 +104,10 @@ namespace HomeFinances.Tests
 
             info = frmTransacteeInfo.GetInstance(added.PersID);
             info.Show();
-            Assert.Equal(cat.CategID, F<ComboBox>(info, "cbxCategory").SelectedValue);
-            F<TextBox>(info, "txtName").Text = "Power Company";
-            F<ComboBox>(info, "cbxCategory").SelectedValue = Guid.Empty;
-            F<Button>(info, "btnOK").PerformClick();
+            Assert.Equal(cat.CategID, Field<ComboBox>(info, "cbxCategory").SelectedValue);
+            Field<TextBox>(info, "txtName").Text = "Power Company";
+            Field<ComboBox>(info, "cbxCategory").SelectedValue = Guid.Empty;
+            Field<Button>(info, "btnOK").PerformClick();
 
             dbTransactee edited = new FinDataClassesDataContext().dbTransactees.Single(t => t.PersID == added.PersID);
             Assert.Equal("Power Company", edited.PersonName);
@@ -125,11 +120,11 @@ namespace HomeFinances.Tests
             Form entry = frmAddTransaction.InstanceAndShow(null, false, -1);
             Form info = frmTransacteeInfo.GetInstance("Name", "Corner Bakery");
             info.Show();
-            F<Button>(info, "btnOK").PerformClick();
+            Field<Button>(info, "btnOK").PerformClick();
 
             Guid persID = new FinDataClassesDataContext().dbTransactees.Single(t => t.PersonName == "Corner Bakery").PersID;
-            Assert.Equal(persID, F<ComboBox>(entry, "cbxTransacteeName").SelectedValue);
-            Assert.Equal(persID, F<ComboBox>(entry, "cbxTransacteeAFM").SelectedValue);
+            Assert.Equal(persID, Field<ComboBox>(entry, "cbxTransacteeName").SelectedValue);
+            Assert.Equal(persID, Field<ComboBox>(entry, "cbxTransacteeAFM").SelectedValue);
             entry.Close();
         }
     }

@@ -8,6 +8,7 @@ using System.Reflection;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using Xunit;
+using static HomeFinances.Tests.FormAccess;
 
 namespace HomeFinances.Tests
 {
@@ -96,7 +97,7 @@ namespace HomeFinances.Tests
                 settings[key] = url;
                 using (frmAppChanges form = frmAppChanges.InstanceAndShow(null))
                 {
-                    var grid = (DataGridView)typeof(frmAppChanges).GetField("dgvChanges", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                    var grid = Field<DataGridView>(form, "dgvChanges");
                     Assert.Equal(2, grid.Rows.Count);
                     Assert.Equal("1.01", grid.Rows[0].Cells[0].Value);
                     Assert.Equal("Second", grid.Rows[0].Cells[1].Value);

@@ -1,0 +1,25 @@
+using System;
+using System.Reflection;
+
+namespace HomeFinances.Tests
+{
+    /// <summary>
+    /// Reaches a window's private controls and handlers, as the tests drive the program's own windows.
+    /// </summary>
+    internal static class FormAccess
+    {
+        private const BindingFlags Member = BindingFlags.NonPublic | BindingFlags.Instance;
+
+        internal static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, Member).GetValue(form);
+        }
+
+        /// <summary>Calls a handler with (sender, e) as given, or with a null sender and e (EventArgs.Empty when none).</summary>
+        internal static object Call(object form, string handler, params object[] args)
+        {
+            return form.GetType().GetMethod(handler, Member)
+                .Invoke(form, args.Length == 2 ? args : new object[] { null, args.Length == 1 ? args[0] : EventArgs.Empty });
+        }
+    }
+}
