@@ -1,5 +1,4 @@
 using System;
-using System.Configuration;
 using System.Data;
 using System.IO;
 using System.Linq;
@@ -200,7 +199,7 @@ namespace HomeFinances.Tests
             Assembly program = typeof(frmAccounts).Assembly;
             string file = Path.GetTempFileName();
             File.WriteAllBytes(file, (byte[])program.GetType("HomeFinances.Properties.Resources").GetProperty("FinanceData", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null));
-            var settings = (ApplicationSettingsBase)program.GetType("HomeFinances.Properties.Settings").GetProperty("Default").GetValue(null);
+            var settings = ProgramSettings;
             var cs = (string)settings["FinanceDataConnectionString"];
             settings["FinanceDataConnectionString"] = cs.Replace(cs.Split(';')[1], "AttachDbFilename=" + file);
             try

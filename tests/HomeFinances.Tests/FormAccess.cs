@@ -1,14 +1,25 @@
 using System;
+using System.Configuration;
 using System.Reflection;
 
 namespace HomeFinances.Tests
 {
     /// <summary>
-    /// Reaches a window's private controls and handlers, as the tests drive the program's own windows.
+    /// Reaches a window's private controls and handlers, as the tests drive the program's own windows,
+    /// and the program's internal settings.
     /// </summary>
     internal static class FormAccess
     {
         private const BindingFlags Member = BindingFlags.NonPublic | BindingFlags.Instance;
+
+        internal static ApplicationSettingsBase ProgramSettings
+        {
+            get
+            {
+                return (ApplicationSettingsBase)typeof(FinDataClassesDataContext).Assembly
+                    .GetType("HomeFinances.Properties.Settings").GetProperty("Default").GetValue(null);
+            }
+        }
 
         internal static T Field<T>(object form, string name)
         {

@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using System.Configuration;
 using System.Windows.Forms;
 using Xunit;
 using static HomeFinances.Tests.FormAccess;
@@ -42,7 +41,7 @@ namespace HomeFinances.Tests
         [Fact]
         public void ToggleLanguageSwitchesTheMenusToGreekAndBack()
         {
-            var settings = (ApplicationSettingsBase)typeof(MainForm).Assembly.GetType("HomeFinances.Properties.Settings").GetProperty("Default").GetValue(null);
+            var settings = ProgramSettings;
             object saved = settings["CurrentCulture"];
             TranslateUtilities.ChangeLanguage("en-US");
             string english = FileMenuText();

@@ -1,5 +1,4 @@
 using System;
-using System.Configuration;
 using System.Data;
 using System.Diagnostics;
 using System.IO;
@@ -128,8 +127,7 @@ namespace HomeFinances.Tests
             string schema = File.ReadAllText(root + "002_HomeFinances/Data/FinanceData.sql");
             File.WriteAllText(file + ".sql", schema.Substring(0, schema.LastIndexOf("/*", schema.IndexOf("- Version 0.6"))));
             Process.Start(new ProcessStartInfo("dotnet", root + "stubs/SqlServer/bin/SqlServer.dll --init " + file + ".mdf " + file + ".sql") { UseShellExecute = false }).WaitForExit();
-            var settings = (ApplicationSettingsBase)typeof(FinDataClassesDataContext).Assembly
-                .GetType("HomeFinances.Properties.Settings").GetProperty("Default").GetValue(null);
+            var settings = ProgramSettings;
             settings["FinanceDataConnectionString"] = Regex.Replace(server.ConnectionString, "AttachDbFilename=[^;]*", "AttachDbFilename=" + file + ".mdf");
             try
             {

@@ -1,5 +1,4 @@
 using System;
-using System.Configuration;
 using System.Data.Linq;
 using System.Data.SqlClient;
 using System.Diagnostics;
@@ -8,6 +7,7 @@ using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using Xunit;
+using static HomeFinances.Tests.FormAccess;
 
 namespace HomeFinances.Tests
 {
@@ -35,8 +35,7 @@ namespace HomeFinances.Tests
             server = Run(dll + " --port " + port);
             server.StandardOutput.ReadLine(); // the line it prints once it listens
             ConnectionString = "Data Source=127.0.0.1," + port + ";AttachDbFilename=" + db + ";User ID=hf;Password=hf";
-            var settings = (ApplicationSettingsBase)typeof(FinDataClassesDataContext).Assembly
-                .GetType("HomeFinances.Properties.Settings").GetProperty("Default").GetValue(null);
+            var settings = ProgramSettings;
             settings["FinanceDataConnectionString"] = ConnectionString;
         }
 

@@ -1,5 +1,4 @@
 using System;
-using System.Configuration;
 using System.Diagnostics;
 using System.IO;
 using System.Net;
@@ -88,8 +87,7 @@ namespace HomeFinances.Tests
         {
             Process service;
             string files, url = StartService(out service, out files);
-            var settings = (ApplicationSettingsBase)typeof(FinDataClassesDataContext).Assembly
-                .GetType("HomeFinances.Properties.Settings").GetProperty("Default").GetValue(null);
+            var settings = ProgramSettings;
             const string key = "HomeFinances_gr_evlatix_www_HFUpdateService";
             object old = settings[key];
             try
