@@ -129,6 +129,7 @@ namespace HomeFinances
             this.Name = "frmAccountInfo";
             this.ShowIcon = false;
             this.ShowInTaskbar = false;
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.frmAccountInfo_FormClosed);
             this.Load += new System.EventHandler(this.frmAccountInfo_Load);
             this.ResumeLayout(false);
             this.PerformLayout();

@@ -67,6 +67,15 @@ namespace HomeFinances
             txtOverdraftLimit_Leave(this, null);
         }
 
+        /// <summary>
+        /// A form shown with ShowDialog is hidden, not disposed, when it closes, so the reference
+        /// is cleared here too: the next GetInstance builds a fresh form for the account it is given.
+        /// </summary>
+        private void frmAccountInfo_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            unForm = null;
+        }
+
         private void btnCancel_Click(object sender, EventArgs e)
         {
             this.DialogResult = DialogResult.Cancel;

@@ -69,13 +69,23 @@ namespace HomeFinances.Tests
             Assert.True(acc.IsCreditCard && acc.IsActive);
             Assert.Equal(1500, acc.OverdraftLimit);
 
-            form = frmAccountInfo.GetInstance(acc.AccountID);
-            form.Show();
-            Assert.Equal("Visa", Field<TextBox>(form, "txtName").Text);
-            Field<TextBox>(form, "txtNumber").Text = "4111";
-            Field<CheckBox>(form, "chbActive").Checked = false;
-            Field<Button>(form, "btnOK").PerformClick();
-            Assert.Equal(DialogResult.OK, form.DialogResult);
+            // As frmAccounts edits: a dialog per account, each showing that account.
+            Guid other = NewAccount("Savings", 0, new DateTime(2020, 1, 1));
+            var seen = new System.Collections.Generic.List<string>();
+            EventHandler edit = (s, e) =>
+            {
+                frmAccountInfo open = Application.OpenForms.OfType<frmAccountInfo>().FirstOrDefault(f => f.Visible);
+                if (open == null) return;
+                seen.Add(Field<TextBox>(open, "txtName").Text);
+                Field<TextBox>(open, "txtNumber").Text = "4111";
+                Field<CheckBox>(open, "chbActive").Checked = false;
+                Field<Button>(open, "btnOK").PerformClick();
+            };
+            Application.Idle += edit;
+            Assert.Equal(DialogResult.OK, frmAccountInfo.GetInstance(acc.AccountID).ShowDialog());
+            Assert.Equal(DialogResult.OK, frmAccountInfo.GetInstance(other).ShowDialog());
+            Application.Idle -= edit;
+            Assert.Equal(new[] { "Visa", "Savings" }, seen);
             acc = new FinDataClassesDataContext().dbAccounts.Single(a => a.AccountID == acc.AccountID);
             Assert.Equal("4111", acc.AccNumber);
             Assert.False(acc.IsActive);
