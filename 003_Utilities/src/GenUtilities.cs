@@ -50,9 +50,9 @@ namespace Utilities
                     {
                         if (keyCode != Keys.Back && keyCode != Keys.Delete)
                         {
-                            // The decimal key and comma are allowed only for "Decimal"; "Integer"
-                            // rejects them.
-                            if (inputType != "Decimal" || (keyCode != Keys.Decimal && keyCode != Keys.Oemcomma))
+                            // The keypad's decimal key, the comma and the period are allowed only for
+                            // "Decimal"; "Integer" rejects them.
+                            if (inputType != "Decimal" || (keyCode != Keys.Decimal && keyCode != Keys.Oemcomma && keyCode != Keys.OemPeriod))
                                 isAllowable = false;
                         }
                     }

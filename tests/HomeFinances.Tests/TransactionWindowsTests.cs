@@ -36,9 +36,9 @@ namespace HomeFinances.Tests
             return cat;
         }
 
-        private void Book(dbAccount acc, dbCategory cat, DateTime date)
+        private void Book(dbAccount acc, dbCategory cat, DateTime date, Guid? payee = null)
         {
-            db.dbTransactions.InsertOnSubmit(new dbTransaction { Account = acc.AccountID, Category = cat.CategID, Amount = 10, Type = -1, TransDate = date });
+            db.dbTransactions.InsertOnSubmit(new dbTransaction { Account = acc.AccountID, Category = cat.CategID, Amount = 10, Type = -1, TransDate = date, Transactee = payee });
             db.SubmitChanges();
         }
 
@@ -54,19 +54,26 @@ namespace HomeFinances.Tests
         [Fact]
         public void AccountActivityListsOnlyTheChosenAccount()
         {
+            // Open before the account and its transactions are added, the list is filled anew when opened again.
+            Form list = frmTransactions.InstanceAndShow(null);
             dbAccount acc = Account("Activity"), other = Account("Other");
             dbCategory cat = Category("Activity", null);
-            Book(acc, cat, DateTime.Today);
+            var payee = new dbTransactee { AFM = "094014201" };
+            db.dbTransactees.InsertOnSubmit(payee);
+            db.SubmitChanges();
+            Book(acc, cat, DateTime.Today, payee.PersID);
             Book(acc, cat, DateTime.Today.AddDays(-3));
             Book(other, cat, DateTime.Today);
 
-            Form list = frmTransactions.InstanceAndShow(null, true);
+            Assert.Same(list, frmTransactions.InstanceAndShow(null, true));
             ComboBox cbx = Field<ComboBox>(list, "cbxAccount");
             cbx.SelectedValue = acc.AccountID;
             Call(list, "cbxAccount_SelectionChangeCommitted", cbx, EventArgs.Empty);
 
             Assert.Equal(2, Rows(list));
             Assert.All(Field<DataGridView>(list, "dgvTransactions").Rows.Cast<DataGridViewRow>(), r => Assert.Equal("Activity", r.Cells[1].Value));
+            // A payee saved with a tax number only shows it.
+            Assert.Contains("094014201", Field<DataGridView>(list, "dgvTransactions").Rows.Cast<DataGridViewRow>().Select(r => r.Cells[3].Value));
             list.Close();
         }
 
@@ -94,12 +101,12 @@ namespace HomeFinances.Tests
             Form info = frmTransacteeInfo.GetInstance(Guid.Empty);
             info.Show();
             Field<TextBox>(info, "txtName").Text = "Power Co";
-            Field<TextBox>(info, "txtAFM").Text = "123456789";
+            Field<TextBox>(info, "txtAFM").Text = "123456783";
             Field<ComboBox>(info, "cbxCategory").SelectedValue = cat.CategID;
             Field<Button>(info, "btnOK").PerformClick();
 
             dbTransactee added = new FinDataClassesDataContext().dbTransactees.Single(t => t.PersonName == "Power Co");
-            Assert.Equal("123456789", added.AFM.Trim());
+            Assert.Equal("123456783", added.AFM.Trim());
             Assert.Equal(cat.CategID, added.Category);
 
             info = frmTransacteeInfo.GetInstance(added.PersID);

@@ -37,9 +37,20 @@ namespace HomeFinances.Tests
             }
             Assert.True(GenUtilities.AllowKeyCode(Keys.Decimal, "Decimal"));
             Assert.True(GenUtilities.AllowKeyCode(Keys.Oemcomma, "Decimal"));
+            Assert.True(GenUtilities.AllowKeyCode(Keys.OemPeriod, "Decimal"));
             Assert.False(GenUtilities.AllowKeyCode(Keys.Decimal, "Integer"));
             Assert.False(GenUtilities.AllowKeyCode(Keys.Oemcomma, "Integer"));
+            Assert.False(GenUtilities.AllowKeyCode(Keys.OemPeriod, "Integer"));
             Assert.True(GenUtilities.AllowKeyCode(Keys.A, "Text"));
+        }
+
+        [Fact]
+        public void TaxNumberNeedsNineDigitsWithTheRightCheckDigitOrNone()
+        {
+            foreach (string valid in new[] { "094014201", "123456783", "090000045", "", null })
+                Assert.True(FinanceUtilities.CheckTaxationNumber(valid), valid);
+            foreach (string invalid in new[] { "094014202", "12345", "12345678A" })
+                Assert.False(FinanceUtilities.CheckTaxationNumber(invalid), invalid);
         }
 
         [Fact]
