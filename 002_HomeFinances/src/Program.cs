@@ -122,6 +122,10 @@ namespace HomeFinances
                     // Only a Yes answer records today, so declining or closing the dialog lets the
                     // offer come back on the next start the same day.
                     Properties.Settings.Default.LastPlannnedExecution = DateTime.Today;
+                    // Mono saves a setting still at its default as empty (the culture would come back
+                    // invariant), so the culture is assigned before the save.
+                    Properties.Settings.Default.CurrentCulture = Properties.Settings.Default.CurrentCulture;
+                    Properties.Settings.Default.Save();
                 }
                 
             }

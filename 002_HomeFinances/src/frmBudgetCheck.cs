@@ -184,8 +184,8 @@ namespace HomeFinances
             // transaction list.
             Guid catCode = new Guid(dgvBudgetCheck.Rows[rowIndex].Cells[catCodeDataGridViewTextBoxColumn.Name].Value.ToString());
 
-            int iMonthID = (int)cbxMonth.SelectedItem;
-            int iYear = (int)cbxYear.SelectedItem;
+            int iMonthID = Convert.ToInt32(dgvBudgetCheck.Rows[rowIndex].Cells[transMonthDataGridViewTextBoxColumn.Name].Value);
+            int iYear = Convert.ToInt32(dgvBudgetCheck.Rows[rowIndex].Cells[transYearDataGridViewTextBoxColumn.Name].Value);
 
             // December rolls to January of the next year, so the range is one whole month: 12/2023
             // gives 12/01/2023 to 1/01/2024.

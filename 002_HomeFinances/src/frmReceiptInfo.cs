@@ -131,6 +131,7 @@ namespace HomeFinances
 			{
 				dtpDate.Value = activeReceipt.ReceiptDate;
 				cbxTransacteeName.SelectedValue = activeReceipt.Transactee;
+				cbxTransacteeAFM.SelectedValue = activeReceipt.Transactee;
 				txtAmount.Text = GenUtilities.NumberToCurrency(activeReceipt.Amount.ToString(), (CultureInfo)Settings.Default.CurrentCulture);
 			}
 		}

@@ -127,6 +127,11 @@ namespace HomeFinances.Tests
             Assert.Equal(new object[] { "Car", Color.Red, "Gifts", Color.Empty }, Rows(form, "dgvBudgetCheck").SelectMany(r => new[] { r.Cells[2].Value, r.DefaultCellStyle.BackColor }));
             Field<RadioButton>(form, "rbnExceededOnly").Checked = true;
             Assert.Equal(new[] { "Car 3", "Gifts 4" }, Rows(form, "dgvBudgetCheck").Select(r => r.Cells[2].Value + " " + r.Cells[1].Value));
+            // A double-click lists the row's own month, not the one in the (disabled) month box.
+            Call(form, "dgvBudgetCheck_CellDoubleClick", new DataGridViewCellEventArgs(0, 1));
+            Form list = Application.OpenForms.OfType<frmTransactions>().Single();
+            Assert.Equal(9.0, Convert.ToDouble(Rows(list, "dgvTransactions").Single().Cells["amountDataGridViewTextBoxColumn"].Value));
+            list.Close();
             form.Close();
         }
 

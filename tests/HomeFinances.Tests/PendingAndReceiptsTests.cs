@@ -55,7 +55,23 @@ namespace HomeFinances.Tests
             DateTime yesterday = DateTime.Today.AddDays(-1);
             Guid going = Plan(3, yesterday), last = Plan(1, yesterday);
 
-            Assert.Equal(DialogResult.Yes, Answer("btnYes_Click"));
+            // The startup offer, answered Yes, is remembered for the day in the saved settings.
+            var settings = ProgramSettings;
+            settings["LastPlannnedExecution"] = yesterday;
+            EventHandler yes = null;
+            yes = (s, e) =>
+            {
+                frmSubPendingTransactions dialog = frmSubPendingTransactions.GetInstance();
+                if (!dialog.Visible) return;
+                Application.Idle -= yes;
+                Call(dialog, "btnYes_Click");
+            };
+            Application.Idle += yes;
+            typeof(frmAccounts).Assembly.GetType("HomeFinances.Program").GetMethod("RunPendingTransactions").Invoke(null, new object[] { true });
+            object connection = settings["FinanceDataConnectionString"];
+            settings.Reload();
+            settings["FinanceDataConnectionString"] = connection;
+            Assert.Equal(DateTime.Today, settings["LastPlannnedExecution"]);
 
             var db = new FinDataClassesDataContext();
             Assert.Equal(2, db.dbTransactions.Count(t => t.FromPlanned == going || t.FromPlanned == last));
@@ -93,7 +109,7 @@ namespace HomeFinances.Tests
         {
             var db = new FinDataClassesDataContext();
             var payee = new dbTransactee { PersonName = "Baker", AFM = "111222333" };
-            db.dbTransactees.InsertOnSubmit(payee);
+            db.dbTransactees.InsertAllOnSubmit(new[] { new dbTransactee { PersonName = "Aaron", AFM = "000000000" }, payee });
             db.SubmitChanges();
             var receipts = new[] { 12.5, 30 }.Select(a => new dbReceipt { ReceiptDate = DateTime.Today, Amount = a, Transactee = payee.PersID }).ToList();
             db.dbReceipts.InsertAllOnSubmit(receipts);
@@ -104,17 +120,20 @@ namespace HomeFinances.Tests
             Func<DataGridViewRow> row = () => grid.Rows.Cast<DataGridViewRow>().Single(r => (Guid)r.Cells[0].Value == receipts[1].ReceiptID);
             // The receipt opens as a modal dialog: once it is up, a new amount is typed and OK pressed.
             EventHandler edit = null;
+            string afm = null;
             edit = (s, e) =>
             {
                 frmReceiptInfo info = frmReceiptInfo.GetInstance();
                 if (info == null || !info.Visible) return;
                 Application.Idle -= edit;
+                afm = Field<ComboBox>(info, "cbxTransacteeAFM").Text;
                 Field<TextBox>(info, "txtAmount").Text = "45.75";
                 Call(info, "btnOK_Click");
             };
             Application.Idle += edit;
             Call(list, "dgvReceipts_CellDoubleClick", new DataGridViewCellEventArgs(1, row().Index));
 
+            Assert.Equal("111222333", afm);
             Assert.Equal(45.75, new FinDataClassesDataContext().dbReceipts.Single(r => r.ReceiptID == receipts[1].ReceiptID).Amount);
             Assert.Equal(45.75m, row().Cells[4].Value);
             list.Close();
