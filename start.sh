@@ -20,6 +20,9 @@ fi
 dotnet stubs/UpdateService/bin/Debug/UpdateService.dll --port 18080 --folder "$folder" & upd=$!
 trap 'kill $sql $upd; [ -n "$HF_UPDATE_FOLDER" ] || rm -r "$folder"' EXIT
 for port in 14330 18080; do until (: </dev/tcp/127.0.0.1/$port) 2>/dev/null; do sleep 0.2; done; done
+# As a Windows user's regional setting would, a LANG naming no country (unset, C or POSIX) becomes en_US.UTF-8,
+# so Mono's culture gives money its currency sign; a set country locale is left as it is.
+case "${LANG:-C}" in C|C.*|POSIX) export LANG=en_US.UTF-8;; esac
 export bin MONO_IOMAP=all
 x="xvfb-run -a"; [ -z "$DISPLAY" ] || x=
 $x bash -c 'mono $bin/HomeFinances.exe; while pgrep -f "$bin.(HomeFinances|AppUpdater).exe" >/dev/null; do sleep 1; done'

@@ -242,7 +242,7 @@ GO
 
 CREATE VIEW dbo.qryTransactionList AS
 SELECT t.TransID, t.AutoNumber, t.TransDate, t.Type, t.Amount, t.Account, a.AccName,
-	t.Category, c.CatName, tp.TopCategory, t.Transactee, p.PersonName AS TransacteeName,
+	t.Category, c.CatName, tp.TopCategory, t.Transactee, CAST(ISNULL(p.PersonName, RTRIM(p.AFM)) AS nvarchar(max)) AS TransacteeName,
 	t.TransactionNotes, t.Receipt
 FROM dbo.tblTransactions t
 	INNER JOIN dbo.tblAccounts a ON a.AccountID = t.Account

@@ -48,8 +48,8 @@ namespace HomeFinances
 
         /// <summary>
         /// The view gives each account's running balance at each of its transaction dates, ordered
-        /// by name and date; an account's balance on the chosen day is the last one up to the end
-        /// of that day, 0 when all its transactions come later.
+        /// by name and date; an active account's balance on the chosen day is the last one up to
+        /// the end of that day, 0 when it has no transaction up to then.
         /// </summary>
         private void ShowBalances()
         {
@@ -57,11 +57,12 @@ namespace HomeFinances
 
             DateTime nextDay = dtpDate.Value.Date.AddDays(1);
             dgvBalances.Rows.Clear();
-            foreach (var account in financeDataDataSet.qryAccountBalanceByDate.Rows.Cast<DataRow>().GroupBy(row => (Guid)row["AccountID"]))
+            DataRow[] rows = financeDataDataSet.qryAccountBalanceByDate.Rows.Cast<DataRow>().ToArray();
+            foreach (dbAccount account in new FinDataClassesDataContext().dbAccounts.Where(acc => acc.IsActive).OrderBy(acc => acc.AccName))
             {
-                DataRow last = account.LastOrDefault(row => (DateTime)row["TransDate"] < nextDay);
+                DataRow last = rows.LastOrDefault(row => (Guid)row["AccountID"] == account.AccountID && (DateTime)row["TransDate"] < nextDay);
                 decimal balance = (last == null) ? 0 : (decimal)last["Balance"];
-                dgvBalances.Rows.Add(account.First()["AccName"],
+                dgvBalances.Rows.Add(account.AccName,
                     GenUtilities.NumberToCurrency(balance.ToString(Properties.Settings.Default.CurrentCulture), Properties.Settings.Default.CurrentCulture));
             }
         }

@@ -44,13 +44,15 @@ namespace HomeFinances
         }
 
         /// <summary>
-        /// An open form is reused: its mode and filter are set anew on every call, after Show has
-        /// run Load (which fills the lists) the first time.
+        /// An open form is reused: its lists are filled again and its mode and filter set anew on
+        /// every call, after Show has run Load (which fills the lists) the first time.
         /// </summary>
         private static frmTransactions ShowList(Form parent, bool accountActivity, string filter)
         {
             if (unForm == null)
                 unForm = new frmTransactions();
+            else
+                unForm.frmTransactions_Load(unForm, EventArgs.Empty);
             if (parent != null)
                 unForm.MdiParent = parent;
             unForm.Show();

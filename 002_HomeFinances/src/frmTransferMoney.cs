@@ -50,6 +50,9 @@ namespace HomeFinances
         private void frmTransferMoney_Load(object sender, EventArgs e)
         {
             qryAccountsTableAdapter.Fill(financeDataDataSet.qryAccounts);
+            // Under Mono the bound boxes start unselected; both start on the first account.
+            if (cbxFromAccount.Items.Count > 0)
+                cbxFromAccount.SelectedIndex = cbxToAccount.SelectedIndex = 0;
 
             Guid cashAccount = db.dbAccounts.Where(cashAcc => cashAcc.AutoNumber == 1).First().AccountID;
             switch (transferMode)

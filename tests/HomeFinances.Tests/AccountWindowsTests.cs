@@ -45,12 +45,13 @@ namespace HomeFinances.Tests
             }
         }
 
-        private static frmTransferMoney Transfer(int mode, Guid? from, Guid to, string amount)
+        private static frmTransferMoney Transfer(int mode, Guid? from, Guid? to, string amount)
         {
             frmTransferMoney form = frmTransferMoney.InstanceAndShow(null, mode);
             if (from != null)
                 Field<ComboBox>(form, "cbxFromAccount").SelectedValue = from;
-            Field<ComboBox>(form, "cbxToAccount").SelectedValue = to;
+            if (to != null)
+                Field<ComboBox>(form, "cbxToAccount").SelectedValue = to;
             Field<TextBox>(form, "txtAmount").Text = amount;
             Field<DateTimePicker>(form, "dtpDate").Value = new DateTime(2020, 5, 4);
             Field<Button>(form, "btnOK").PerformClick();
@@ -116,7 +117,8 @@ namespace HomeFinances.Tests
             closeMessageBox.Start();
             Guid cash = new FinDataClassesDataContext().dbAccounts.Single(a => a.AutoNumber == 1).AccountID;
             Book(cash, 100, 1, new DateTime(2020, 1, 1));
-            frmTransferMoney form = Transfer(1, null, cash, "20");
+            // "To account" left untouched starts on the first account, the cash account itself.
+            frmTransferMoney form = Transfer(1, null, null, "20");
             closeMessageBox.Stop();
 
             Assert.Equal(cash, Field<ComboBox>(form, "cbxFromAccount").SelectedValue);
@@ -131,11 +133,15 @@ namespace HomeFinances.Tests
             Guid acc = NewAccount("Wallet", 70, new DateTime(2021, 3, 1, 18, 0, 0));
             NewAccount("Other", 1, new DateTime(2021, 3, 9));
             Book(acc, 30, -1, new DateTime(2021, 3, 2));
+            var db = new FinDataClassesDataContext();
+            db.dbAccounts.InsertOnSubmit(new dbAccount { AccName = "Unused", IsActive = true });
+            db.SubmitChanges();
 
             frmAccountBalancing form = frmAccountBalancing.InstanceAndShow(null);
             DataGridView grid = Field<DataGridView>(form, "dgvBalances");
             Func<string> wallet = () => grid.Rows.Cast<DataGridViewRow>().Single(r => "Wallet".Equals(r.Cells[0].Value)).Cells[1].Value.ToString();
             Assert.Equal("$40.00", wallet());
+            Assert.Equal("$0.00", grid.Rows.Cast<DataGridViewRow>().Single(r => "Unused".Equals(r.Cells[0].Value)).Cells[1].Value);
             Field<DateTimePicker>(form, "dtpDate").Value = new DateTime(2021, 3, 1);
             Assert.Equal("$70.00", wallet());
             Field<DateTimePicker>(form, "dtpDate").Value = new DateTime(2021, 2, 28);
