@@ -1,6 +1,8 @@
 using System;
 using System.Configuration;
+using System.Linq;
 using System.Reflection;
+using System.Windows.Forms;
 
 namespace HomeFinances.Tests
 {
@@ -24,6 +26,20 @@ namespace HomeFinances.Tests
         internal static T Field<T>(object form, string name)
         {
             return (T)form.GetType().GetField(name, Member).GetValue(form);
+        }
+
+        /// <summary>Acts once on the first visible T, as soon as one is up (a modal dialog the next call shows).</summary>
+        internal static void WhenShown<T>(Action<T> act) where T : Form
+        {
+            EventHandler handler = null;
+            handler = (s, e) =>
+            {
+                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (form == null) return;
+                Application.Idle -= handler;
+                act(form);
+            };
+            Application.Idle += handler;
         }
 
         /// <summary>Calls a handler with (sender, e) as given, or with a null sender and e (EventArgs.Empty when none).</summary>

@@ -58,15 +58,7 @@ namespace HomeFinances.Tests
             // The startup offer, answered Yes, is remembered for the day in the saved settings.
             var settings = ProgramSettings;
             settings["LastPlannnedExecution"] = yesterday;
-            EventHandler yes = null;
-            yes = (s, e) =>
-            {
-                frmSubPendingTransactions dialog = frmSubPendingTransactions.GetInstance();
-                if (!dialog.Visible) return;
-                Application.Idle -= yes;
-                Call(dialog, "btnYes_Click");
-            };
-            Application.Idle += yes;
+            WhenShown<frmSubPendingTransactions>(dialog => Call(dialog, "btnYes_Click"));
             typeof(frmAccounts).Assembly.GetType("HomeFinances.Program").GetMethod("RunPendingTransactions").Invoke(null, new object[] { true });
             object connection = settings["FinanceDataConnectionString"];
             settings.Reload();
@@ -119,18 +111,13 @@ namespace HomeFinances.Tests
             var grid = Field<DataGridView>(list, "dgvReceipts");
             Func<DataGridViewRow> row = () => grid.Rows.Cast<DataGridViewRow>().Single(r => (Guid)r.Cells[0].Value == receipts[1].ReceiptID);
             // The receipt opens as a modal dialog: once it is up, a new amount is typed and OK pressed.
-            EventHandler edit = null;
             string afm = null;
-            edit = (s, e) =>
+            WhenShown<frmReceiptInfo>(info =>
             {
-                frmReceiptInfo info = frmReceiptInfo.GetInstance();
-                if (info == null || !info.Visible) return;
-                Application.Idle -= edit;
                 afm = Field<ComboBox>(info, "cbxTransacteeAFM").Text;
                 Field<TextBox>(info, "txtAmount").Text = "45.75";
                 Call(info, "btnOK_Click");
-            };
-            Application.Idle += edit;
+            });
             Call(list, "dgvReceipts_CellDoubleClick", new DataGridViewCellEventArgs(1, row().Index));
 
             Assert.Equal("111222333", afm);
