@@ -79,7 +79,8 @@ namespace HomeFinances
 
             this.qryCategoriesTableAdapter.Fill(this.financeDataDataSet.qryCategories);
             // Mono leaves a bound combo unselected after its table is filled; Windows selects the first row.
-            cbxFromAccount.SelectedIndex = cbxToAccount.SelectedIndex = cbxTransactee.SelectedIndex = cbxCategory.SelectedIndex = 0;
+            cbxFromAccount.SelectedIndex = cbxToAccount.SelectedIndex = cbxTransactee.SelectedIndex = 0;
+            if (cbxCategory.Items.Count > 0) cbxCategory.SelectedIndex = 0;
 
             this.Text = TranslateUtilities.TranslateText("Planned Transactions :: ");
 

@@ -148,6 +148,15 @@ namespace HomeFinances.Tests
         [Fact]
         public void PlannedTransactionIsAddedEditedListedByNextDateAndEnded()
         {
+            // With no active category of the user's own the category box is empty; Add still opens.
+            var db = new FinDataClassesDataContext();
+            List<dbCategory> active = db.dbCategories.Where(c => c.IsActive && !c.IsSystem).ToList();
+            active.ForEach(c => c.IsActive = false);
+            db.SubmitChanges();
+            frmPlannedTransactionInfo.InstanceAndShow(null, Guid.Empty).Close();
+            active.ForEach(c => c.IsActive = true);
+            db.SubmitChanges();
+
             Guid lease = Category("Lease");
             frmPlannedTransactionInfo form = frmPlannedTransactionInfo.InstanceAndShow(null, Guid.Empty);
             Field<TextBox>(form, "txtName").Text = "Flat";
