@@ -55,11 +55,14 @@ namespace AppUpdater
                 }
 
             }
+            if (!updated)
+                Console.WriteLine("The application could not be updated, new exe is {0}...", newExe.FullName);
 
             Process newApp = new Process();
 
-            // Starts the path of the old name even when every retry failed.
-            ProcessStartInfo newAppInfo = new ProcessStartInfo(oldExe.FullName);
+            // Starts the old name; when every retry failed after the old exe was deleted, the new one where it lies.
+            oldExe.Refresh();
+            ProcessStartInfo newAppInfo = new ProcessStartInfo(oldExe.Exists ? oldExe.FullName : newExe.FullName);
             newApp.StartInfo = newAppInfo;
 
             newApp.Start();

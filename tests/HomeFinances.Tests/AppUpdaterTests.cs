@@ -40,6 +40,17 @@ namespace HomeFinances.Tests
         }
 
         [Fact]
+        public void NewExeThatCannotBeMovedIsReportedAndStartedWhereItLies()
+        {
+            string folder = NewFolder();
+            // The old exe's folder "sub" is missing: its delete finds nothing to delete, and every move into it fails.
+            File.Copy(updaterExe, Path.Combine(Directory.CreateDirectory(Path.Combine(folder, "New_sub")).FullName, "X.exe"));
+            string output = RunUpdater(folder, "sub/X.exe");
+            Assert.Contains("could not be updated", output);
+            Assert.Contains("Proper usage", output);
+        }
+
+        [Fact]
         public void MissingDownloadLeavesTheOldExeAlone()
         {
             string folder = NewFolder();
