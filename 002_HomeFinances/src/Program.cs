@@ -11,7 +11,8 @@ namespace HomeFinances
     static class Program
     {
         /// <summary>
-        /// Set to true by Main before the checks; any failed check sets it back to false.
+        /// Set to true by Main before the checks; any failed check sets it back to false, and the
+        /// checks after it are skipped.
         /// </summary>
         public static bool canStart;
 
@@ -36,11 +37,11 @@ namespace HomeFinances
         public static void RunStartupTasks()
         {
             CheckAdminPermissions();
-            DoWebUpdate();
-            CheckDB();
-            CheckDBUpdates();
+            if (canStart) DoWebUpdate();
+            if (canStart) CheckDB();
+            if (canStart) CheckDBUpdates();
             // Passing true limits the offer to once per day.
-            RunPendingTransactions(true);
+            if (canStart) RunPendingTransactions(true);
             DoBills();
         }
 
@@ -138,8 +139,8 @@ namespace HomeFinances
 
         public static void DoExit()
         {
-            // Cleared here because the exit calls do not stop this method's caller; the remaining
-            // startup checks still run, and Main reads this flag to skip opening the main window.
+            // Cleared here because the exit calls do not stop this method's caller; RunStartupTasks
+            // reads this flag to skip the remaining checks, and Main to skip opening the main window.
             canStart = false;
             Application.Exit();
             Application.ExitThread();

@@ -41,27 +41,34 @@ namespace HomeFinances.Tests
             return "http://127.0.0.1:" + port + "/HFUpdateService.asmx";
         }
 
+        /// <summary>
+        /// Starts the program in a folder of its own, its service URL pointing at the stand-in, after the "new"
+        /// HomeFinances.exe is put among the service's files: a copy of AppUpdater, which, started again without
+        /// arguments, prints its usage and exits.
+        /// </summary>
+        private static Process StartProgram(string url, string files, out string app)
+        {
+            app = NewFolder();
+            foreach (string f in new[] { "HomeFinances.exe", "AppUpdater.exe", "Utilities.dll", "Interop.WIA.dll", "CrystalDecisions.dll" })
+                File.Copy(Path.Combine(bin, f), Path.Combine(app, f));
+            File.WriteAllText(Path.Combine(app, "HomeFinances.exe.config"),
+                File.ReadAllText(Path.Combine(bin, "HomeFinances.exe.config")).Replace("http://127.0.0.1:18080/HFUpdateService.asmx", url));
+            File.Copy(Path.Combine(bin, "AppUpdater.exe"), Path.Combine(files, "HomeFinances.exe"));
+            var info = new ProcessStartInfo("mono", "\"" + Path.Combine(app, "HomeFinances.exe") + "\"")
+            { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true, WorkingDirectory = app };
+            info.EnvironmentVariables["MONO_IOMAP"] = "all";
+            return Process.Start(info);
+        }
+
         [Fact]
         public async Task NewerVersionIsDownloadedBesideTheExeAndAppUpdaterSwapsItIn()
         {
             Process service;
-            string files, url = StartService(out service, out files);
+            string files, app, url = StartService(out service, out files);
             try
             {
-                // The program in a folder of its own, its service URL pointing at the stand-in.
-                string app = NewFolder();
-                foreach (string f in new[] { "HomeFinances.exe", "AppUpdater.exe", "Utilities.dll", "Interop.WIA.dll", "CrystalDecisions.dll" })
-                    File.Copy(Path.Combine(bin, f), Path.Combine(app, f));
-                File.WriteAllText(Path.Combine(app, "HomeFinances.exe.config"),
-                    File.ReadAllText(Path.Combine(bin, "HomeFinances.exe.config")).Replace("http://127.0.0.1:18080/HFUpdateService.asmx", url));
-                // The "new" HomeFinances.exe is a copy of AppUpdater: started again without arguments it prints its usage and exits.
-                File.Copy(Path.Combine(bin, "AppUpdater.exe"), Path.Combine(files, "HomeFinances.exe"));
                 File.WriteAllText(Path.Combine(files, "Readme.txt"), "new version");
-
-                var info = new ProcessStartInfo("mono", "\"" + Path.Combine(app, "HomeFinances.exe") + "\"")
-                { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true, WorkingDirectory = app };
-                info.EnvironmentVariables["MONO_IOMAP"] = "all";
-                using (Process program = Process.Start(info))
+                using (Process program = StartProgram(url, files, out app))
                 {
                     // AppUpdater and the restarted program share this output, so it ends when all three have exited.
                     var output = program.StandardOutput.ReadToEndAsync();
@@ -75,6 +82,36 @@ namespace HomeFinances.Tests
                 Assert.Equal("new version", File.ReadAllText(Path.Combine(app, "Readme.txt")));
                 Assert.Equal(File.ReadAllBytes(Path.Combine(bin, "AppUpdater.exe")), File.ReadAllBytes(Path.Combine(app, "HomeFinances.exe")));
                 Assert.False(File.Exists(Path.Combine(app, "New_HomeFinances.exe")));
+                // The program that leaves for its update goes on to no database check (which would make one).
+                Assert.False(Directory.Exists(Path.Combine(app, "Data")));
+            }
+            finally
+            {
+                service.Kill();
+            }
+        }
+
+        [Fact]
+        public async Task FailedDownloadStartsNoUpdate()
+        {
+            Process service;
+            string files, app, url = StartService(out service, out files);
+            try
+            {
+                // Listed, but the '#' cuts its URL to /files/Notes, which the service does not have (404): this download
+                // fails, after the new exe's.
+                File.WriteAllText(Path.Combine(files, "Notes#1.txt"), "notes");
+                using (Process program = StartProgram(url, files, out app))
+                {
+                    while (service.StandardOutput.ReadLine() != "GET /files/Notes") { }
+                    await Task.Delay(3000);
+                    // The program shows the failure and waits; AppUpdater did not swap the new exe in.
+                    bool waiting = !program.HasExited;
+                    if (waiting) program.Kill();
+                    Assert.True(waiting);
+                    Assert.True(File.Exists(Path.Combine(app, "New_HomeFinances.exe")));
+                    Assert.DoesNotContain("Updating application", await program.StandardOutput.ReadToEndAsync());
+                }
             }
             finally
             {

@@ -5,6 +5,7 @@ using System.Net;
 using System.Diagnostics;
 using System.Reflection;
 using System.IO;
+using System.Text.RegularExpressions;
 using System.Data.SqlClient;
 using HomeFinances;
 
@@ -14,6 +15,7 @@ namespace HomeFinances.Updater
     {
 
         private static bool downloadComplete;
+        private static Exception downloadError;
         private static Dictionary<string, bool> updateCompletion;
         
         public static bool WebUpdate()
@@ -58,6 +60,13 @@ namespace HomeFinances.Updater
                          
                         while (!downloadComplete)
                         Application.DoEvents();
+                        wc.Dispose();
+                        // A failed download ends the update here, with the message for its error.
+                        if (downloadError != null)
+                        {
+                            UpdateProgressForm.GetInstance().Close();
+                            throw downloadError;
+                        }
                         updateCompletion[updateFile] = true;
                     }
                     CheckUpdateCompletion();
@@ -92,6 +101,7 @@ namespace HomeFinances.Updater
         {
             try
             {
+                downloadError = e.Error;
                 if (!e.Cancelled)
                     downloadComplete = true;
             }
@@ -102,8 +112,9 @@ namespace HomeFinances.Updater
         }
         private static void wc_DownloadProgressChanged(object sender, DownloadProgressChangedEventArgs e)
         {
+            // The file may still be written after its last bytes arrive: only DownloadFileCompleted ends the wait.
             if (e.ProgressPercentage == 100 || e.BytesReceived == e.TotalBytesToReceive)
-                downloadComplete = true;
+                return;
             else
             {
                 double BytesDown = ((double)e.BytesReceived) / 1048576;
@@ -203,10 +214,12 @@ namespace HomeFinances.Updater
             FileStream dbFile = new FileStream(dbFileInfo.FullName, FileMode.CreateNew);
             dbFile.Write(global::HomeFinances.Properties.Resources.FinanceData, 0, 
                          global::HomeFinances.Properties.Resources.FinanceData.Length);
+            dbFile.Close();
             FileInfo logFileInfo = new FileInfo(dbFolderInfo.FullName + "\\FinanceData_log.ldf");
             FileStream logFile = new FileStream(logFileInfo.FullName, FileMode.CreateNew);
             logFile.Write(global::HomeFinances.Properties.Resources.FinanceData_log, 0, 
                          global::HomeFinances.Properties.Resources.FinanceData_log.Length);
+            logFile.Close();
             DirectoryInfo dbFolderInfo2 = new DirectoryInfo(Application.StartupPath + "\\Data_EmptyDB");
             if(dbFolderInfo2.Exists)
                 dbFolderInfo2.Delete(true);
@@ -217,8 +230,8 @@ namespace HomeFinances.Updater
 
         private static void ExecuteScript(string script)
         {            
-            var scriptLines = new List<string>(script.Split(new string[] { ";", "GO" }, 
-                StringSplitOptions.RemoveEmptyEntries));
+            // GO only as a word of its own, so a name such as CATEGORY stays whole.
+            var scriptLines = new List<string>(Regex.Split(script, @";|\bGO\b"));
 
             for (int i = 0; i < scriptLines.Count; i++)
             {
@@ -281,7 +294,7 @@ namespace HomeFinances.Updater
             conn.Open();
             object res;
             try { res = cmd.ExecuteScalar(); }
-            catch (SqlException) { return 0.0; }            
+            catch (SqlException) { conn.Close(); return 0.0; }            
             double resDouble = (double)res;
             conn.Close();
             return resDouble;
