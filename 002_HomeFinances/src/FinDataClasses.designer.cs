@@ -618,6 +618,7 @@ namespace HomeFinances
                 pl.NextDate = DateTime.Today.AddDays(-1);
             }
             fdContext.SubmitChanges();
+            fdContext.Dispose();
             return NewTrans;
         }
 	}

@@ -294,7 +294,7 @@ namespace HomeFinances {
         }
 
         public class tblDocumentsDataTable : FinDataTable {
-            public tblDocumentsDataTable() : base("tblDocuments", "DocumentID:g AutoNumber:l DocumentNotes:s RegDate:d") { }
+            public tblDocumentsDataTable() : base("tblDocuments", "DocumentID:g AutoNumber:l DocumentNotes:s RegDate:d Contents:y") { }
             internal tblDocumentsDataTable(DataTable table) : base(table) { }
             public DataColumn DocumentIDColumn { get { return this.Columns["DocumentID"]; } }
         }
@@ -410,6 +410,7 @@ namespace HomeFinances.FinanceDataDataSetTableAdapters {
     }
 
     public class tblDocumentsTableAdapter : FinTableAdapter<FinanceDataDataSet.tblDocumentsDataTable> {
-        public tblDocumentsTableAdapter() : base("SELECT DocumentID, AutoNumber, DocumentNotes, RegDate FROM [dbo].[tblDocuments] ORDER BY AutoNumber") { }
+        public tblDocumentsTableAdapter() : base("SELECT d.DocumentID, d.AutoNumber, d.DocumentNotes, d.RegDate, (SELECT TOP 1 p.Contents FROM [dbo].[tblDocumentPages] AS p " +
+            "WHERE p.Document = d.DocumentID ORDER BY p.PageOrder) AS Contents FROM [dbo].[tblDocuments] AS d ORDER BY d.AutoNumber") { }
     }
 }

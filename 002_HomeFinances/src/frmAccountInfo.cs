@@ -36,10 +36,12 @@ namespace HomeFinances
         }
 
         /// <summary>
-        /// While a form exists, accountID is ignored and the existing form is returned.
+        /// While a form exists for accountID, it is returned; one open on another account gives way.
         /// </summary>
         public static frmAccountInfo GetInstance(Guid accountID)
         {
+            if (unForm != null && unForm.activeAccount.AccountID != accountID)
+                unForm.Dispose();
             if (unForm == null)
                 unForm = new frmAccountInfo(accountID);
             return unForm;

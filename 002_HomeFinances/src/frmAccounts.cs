@@ -46,7 +46,8 @@ namespace HomeFinances
                 return;
             if (dgvAccounts.Columns[e.ColumnIndex] == clmDeleteAccount)
             {
-                if (e.RowIndex == 0)
+                // The cash account is AutoNumber 1, wherever the name sort puts its row.
+                if ((long)((DataRowView)dgvAccounts.Rows[e.RowIndex].DataBoundItem)["AutoNumber"] == 1)
                 {
                     MessageBox.Show(TranslateUtilities.TranslateText("Cannot delete cash account..."));
                     return;
@@ -73,7 +74,7 @@ namespace HomeFinances
         {
             if (rowIndex < 0)
                 return;
-            if (rowIndex == 0)
+            if ((long)((DataRowView)dgvAccounts.Rows[rowIndex].DataBoundItem)["AutoNumber"] == 1)
             {
                 MessageBox.Show(TranslateUtilities.TranslateText("Cannot edit cash account..."));
                 return;

@@ -78,6 +78,7 @@ namespace HomeFinances
         protected override void Dispose(bool disposing)
         {
             unForm = null;
+            if (disposing) db.Dispose();
             if (disposing && (components != null))
             {
                 components.Dispose();
@@ -223,6 +224,7 @@ namespace HomeFinances
             {
                 cbxCategory.SelectedValue = UpdTransactee.Category;
             }
+            tempCont.Dispose();
         }
 
         /// <summary>

@@ -36,7 +36,7 @@ namespace HomeFinances
             appChanges.Reverse();
             foreach (string single in appChanges)
             {
-                string[] values = single.Split(new char[] { ':' });
+                string[] values = single.Split(new char[] { ':' }, 2);
                 changes.Add(values[0].Trim().Replace("- v",""), values[1].Trim());
             }
             dgvChanges.DataSource = new BindingSource(changes,null);

@@ -192,7 +192,7 @@ namespace HomeFinances
             int iNextMonth = iMonthID == 12 ? 1 : iMonthID + 1;
             int iNextYear = iNextMonth == 1 ? iYear + 1 : iYear;
 
-            string filterStr = String.Format("TransDate >= #{0:M/dd/yyyy}# AND TransDate < #{1:M/dd/yyyy}# AND TopCategory = '{2}'", new DateTime(iYear, iMonthID, 1), new DateTime(iNextYear, iNextMonth, 1), catCode.ToString());
+            string filterStr = String.Format(CultureInfo.InvariantCulture, "TransDate >= #{0:M/dd/yyyy}# AND TransDate < #{1:M/dd/yyyy}# AND TopCategory = '{2}'", new DateTime(iYear, iMonthID, 1), new DateTime(iNextYear, iNextMonth, 1), catCode.ToString());
 
             frmTransactions.InstanceAndShow(MdiParent, filterStr);
         }

@@ -85,7 +85,7 @@ namespace HomeFinances {
         {
             if (this.selectedCategory != null)
             {
-                if (this.txtCatName.Text != this.selectedCategory.CatName || (Guid)this.cbxParent.SelectedValue != this.selectedCategory.ParentCategory)
+                if (this.txtCatName.Text != this.selectedCategory.CatName || (this.cbxParent.SelectedValue != null && (Guid)this.cbxParent.SelectedValue != this.selectedCategory.ParentCategory))
                 {
                     this.selectedCategory.CatName = this.txtCatName.Text;
                     if (this.cbxParent.SelectedValue != null)
@@ -100,6 +100,12 @@ namespace HomeFinances {
                     // repopulated do not save again.
                     this.selectedCategory = null;
                     this.PopulateTreeView();
+                    // The clicked node went with the old tree, so its twin in the new tree is selected instead.
+                    if (e.Node != null)
+                    {
+                        e.Cancel = true;
+                        this.trvCategories.SelectedNode = this.trvCategories.Nodes.Find(e.Node.Name, true).FirstOrDefault();
+                    }
                 }
             }
         }

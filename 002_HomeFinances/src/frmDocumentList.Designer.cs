@@ -15,6 +15,7 @@ namespace HomeFinances
             this.components = new System.ComponentModel.Container();
             this.dataGridView1 = new System.Windows.Forms.DataGridView();
             this.documentIDDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.contentsDataGridViewImageColumn = new System.Windows.Forms.DataGridViewImageColumn();
             this.tblDocumentsBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.financeDataDataSet = new FinanceDataDataSet();
             this.tblDocumentsTableAdapter = new HomeFinances.FinanceDataDataSetTableAdapters.tblDocumentsTableAdapter();
@@ -31,7 +32,8 @@ namespace HomeFinances
             this.dataGridView1.AutoSizeRowsMode = System.Windows.Forms.DataGridViewAutoSizeRowsMode.AllCells;
             this.dataGridView1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dataGridView1.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
-            this.documentIDDataGridViewTextBoxColumn});
+            this.documentIDDataGridViewTextBoxColumn,
+            this.contentsDataGridViewImageColumn});
             this.dataGridView1.DataSource = this.tblDocumentsBindingSource;
             this.dataGridView1.Location = new System.Drawing.Point(13, 48);
             this.dataGridView1.Name = "dataGridView1";
@@ -45,6 +47,13 @@ namespace HomeFinances
             this.documentIDDataGridViewTextBoxColumn.HeaderText = "DocumentID";
             this.documentIDDataGridViewTextBoxColumn.Name = "documentIDDataGridViewTextBoxColumn";
             this.documentIDDataGridViewTextBoxColumn.ReadOnly = true;
+            // 
+            // contentsDataGridViewImageColumn
+            // 
+            this.contentsDataGridViewImageColumn.DataPropertyName = "Contents";
+            this.contentsDataGridViewImageColumn.HeaderText = "Contents";
+            this.contentsDataGridViewImageColumn.Name = "contentsDataGridViewImageColumn";
+            this.contentsDataGridViewImageColumn.ReadOnly = true;
             // 
             // tblDocumentsBindingSource
             // 

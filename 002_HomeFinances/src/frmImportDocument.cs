@@ -55,6 +55,7 @@ namespace HomeFinances
             byte[] picData = (byte[])img.FileData.BinaryData;
             MemoryStream mStrm = new MemoryStream(picData);
             Image retval = Image.FromStream(mStrm);
+            retval.Dispose();
 
             FinDataClassesDataContext db = new FinDataClassesDataContext(); 
 
@@ -71,7 +72,9 @@ namespace HomeFinances
             page.Contents = picData;
             db.dbDocumentPages.InsertOnSubmit(page);
             db.SubmitChanges();
+            db.Dispose();
 
+            if (pbxPreview.Image != null) pbxPreview.Image.Dispose();
             pbxPreview.Image = Image.FromStream(new MemoryStream(page.Contents));
             pbxPreview.Refresh();
         }

@@ -41,11 +41,13 @@ namespace HomeFinances
         }
 
         /// <summary>
-        /// Keeps at most one dialog alive. While one exists, curGuid is ignored and the existing
-        /// form is returned. Dispose clears unForm so the next call builds a fresh one.
+        /// Keeps at most one dialog alive. While one exists for curGuid, that form is returned; one
+        /// open on another record gives way. Dispose clears unForm so the next call builds a fresh one.
         /// </summary>
         public static frmPlannedTransactionInfo GetInstance(Guid curGuid)
         {
+            if (unForm != null && unForm.activePlanned.PlanTransID != curGuid)
+                unForm.Dispose();
             if (unForm == null)
             {
                 unForm = new frmPlannedTransactionInfo(curGuid);
@@ -121,8 +123,7 @@ namespace HomeFinances
             cbxIntervalType.SelectedValue = activePlanned.IntervalType;
             txtLoopsRemaining.Text = activePlanned.LoopsRemaining.ToString();
             if (activePlanned.NextDate.HasValue) dtpNextDate.Value = activePlanned.NextDate.Value;
-            // UntilDate.Value throws if the stored end date is null, unlike NextDate just above.
-            dtpUntilDate.Value = activePlanned.UntilDate.Value;
+            if (activePlanned.UntilDate.HasValue) dtpUntilDate.Value = activePlanned.UntilDate.Value;
 
             if (activePlanned.FromAccount == null) cbxFromAccount.SelectedItem = cbxFromAccount.Items[0];
             else cbxFromAccount.SelectedValue = activePlanned.FromAccount;
@@ -172,13 +173,13 @@ namespace HomeFinances
                 changed = true;
             }
 
-            if (isNewRecord || (dtpNextDate.Value != activePlanned.NextDate.Value))
+            if (isNewRecord || (dtpNextDate.Value != activePlanned.NextDate))
             {
                 activePlanned.NextDate = dtpNextDate.Value;
                 changed = true;
             }
 
-            if (isNewRecord || (dtpUntilDate.Value != activePlanned.UntilDate.Value))
+            if (isNewRecord || (dtpUntilDate.Value != activePlanned.UntilDate))
             {
                 activePlanned.UntilDate = dtpUntilDate.Value;
                 changed = true;

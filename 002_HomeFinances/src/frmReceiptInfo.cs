@@ -70,8 +70,10 @@ namespace HomeFinances
 		// Acts as the constructor for the form
 		public static frmReceiptInfo GetInstance(System.Guid recID, bool mult)
 		{
-			// When a form is already open, recID and mult are ignored and that form is returned
-			// unchanged.
+			// When a form is already open for recID, mult is ignored and that form is returned
+			// unchanged; one open on another receipt gives way.
+			if (unForm != null && unForm.activeReceipt.ReceiptID != recID)
+				unForm.Dispose();
 			if (unForm == null)
 			{
 				unForm = new frmReceiptInfo(recID, mult);
@@ -174,7 +176,9 @@ namespace HomeFinances
                 activeReceipt.ReceiptDate = dtpDate.Value;
                 changed = true;
             }
-            // The cast throws if no person is selected, because SelectedValue is then null.
+            // With no person selected (typed text that matches none) nothing is saved and the form stays open.
+            if (cbxTransacteeName.SelectedValue == null)
+                return;
             if (isNewRecord || (Guid)cbxTransacteeName.SelectedValue != activeReceipt.Transactee)
             {
                 activeReceipt.Transactee = (Guid)cbxTransacteeName.SelectedValue;

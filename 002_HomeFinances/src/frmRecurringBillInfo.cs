@@ -91,6 +91,9 @@ namespace HomeFinances
 
         public static frmRecurringBillInfo GetInstance(Guid curGuid)
         {
+            // A window open on another record gives way to one for the record asked for.
+            if (unForm != null && unForm.activePlanned.PlanTransID != curGuid)
+                unForm.Dispose();
             if (unForm == null)
             {
                 unForm = new frmRecurringBillInfo(curGuid);
@@ -139,12 +142,12 @@ namespace HomeFinances
                 activePlanned.LoopsRemaining = Int32.Parse(txtLoopsRemaining.Text);
                 changed = true;
             }
-            if (isNewRecord || dtpNextDate.Value != activePlanned.NextDate.Value)
+            if (isNewRecord || dtpNextDate.Value != activePlanned.NextDate)
             {
                 activePlanned.NextDate = dtpNextDate.Value;
                 changed = true;
             }
-            if (isNewRecord || dtpUntilDate.Value != activePlanned.UntilDate.Value)
+            if (isNewRecord || dtpUntilDate.Value != activePlanned.UntilDate)
             {
                 activePlanned.UntilDate = dtpUntilDate.Value;
                 changed = true;
@@ -278,7 +281,7 @@ namespace HomeFinances
             value -= 5;
             DateTime nextDateTime = HFUtilities.AddDateInterval(dtpNextDate.Value, value * int.Parse(txtRepeatInterval.Text), (HFUtilities.DateInterval)cbxIntervalType.SelectedValue);
             // A step that lands exactly on the until date ends the walk without being counted.
-            while (nextDateTime <= curDate)
+            while (nextDateTime <= curDate && int.Parse(txtRepeatInterval.Text) > 0)
             {
                 nextDateTime = HFUtilities.AddDateInterval(nextDateTime, int.Parse(txtRepeatInterval.Text), (HFUtilities.DateInterval)cbxIntervalType.SelectedValue);
                 if (nextDateTime != curDate)
@@ -327,7 +330,8 @@ namespace HomeFinances
                 txtLoopsRemaining.Text = activePlanned.LoopsRemaining.ToString();
 				// The record's until date is set before the count is reapplied; setting the count
 				// text raises TextChanged, which recomputes the until date from it.
-				dtpUntilDate.Value = (DateTime)activePlanned.UntilDate;
+				if (activePlanned.UntilDate != null)
+					dtpUntilDate.Value = (DateTime)activePlanned.UntilDate;
 				// NextDate may be null on a stored record; the picker then keeps its current
 				// value.
 				if (activePlanned.NextDate != null)

@@ -36,10 +36,13 @@ namespace HomeFinances
         #region GetInstance, InstanceAndShow
 
         /// <summary>
-        /// Guid.Empty opens a new payee. When a form is already open, persID is ignored.
+        /// Guid.Empty opens a new payee. A form already open for persID is returned; one open on
+        /// another payee gives way.
         /// </summary>
         public static frmTransacteeInfo GetInstance(Guid persID)
         {
+            if (unForm != null && unForm.activeTransactee.PersID != persID)
+                unForm.Dispose();
             if (unForm == null)
             {
                 unForm = new frmTransacteeInfo(persID);
@@ -55,6 +58,8 @@ namespace HomeFinances
         /// </summary>
         public static frmTransacteeInfo GetInstance(string whereDidIComeFrom, string newValue)
         {
+            // Shown as a dialog, so a payee window open from the menu gives way.
+            if (unForm != null) unForm.Dispose();
             GetInstance(Guid.Empty);
             unForm.isFromEntry = true;
 

@@ -26,6 +26,7 @@ namespace HomeFinances
         protected override void Dispose(bool disposing)
         {
             unForm = null;
+            if (disposing) db.Dispose();
             if (disposing && (components != null))
             {
                 components.Dispose();

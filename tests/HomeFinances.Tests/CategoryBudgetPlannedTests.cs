@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -70,8 +71,16 @@ namespace HomeFinances.Tests
                 Field<ComboBox>(form, "cbxParent").SelectedValue = ids[Math.Max(i - 1, 0)];
                 tree.SelectedNode = node((i + 1) % 3);
             }
+            // The node clicked after an edit is the selected one in the rebuilt tree.
+            Assert.Same(node(1), tree.SelectedNode);
             tree.SelectedNode = node(2);
             Assert.Equal(new[] { "Cat0 in 0", "Cat1 in 0", "Cat2 in 1" }, new[] { stored(0), stored(1), stored(2) });
+            // A parent box with no item selected moves nothing (Mono's bound box clears only from its first item).
+            ComboBox parent = Field<ComboBox>(form, "cbxParent");
+            parent.SelectedIndex = 0;
+            parent.SelectedIndex = -1;
+            tree.SelectedNode = node(0);
+            Assert.Equal("Cat2 in 1", stored(2));
 
             Insert(new dbTransactee { PersonName = "Power Co", Category = ids[1] });
             tree.SelectedNode = node(1);
@@ -127,8 +136,11 @@ namespace HomeFinances.Tests
             Assert.Equal(new object[] { "Car", Color.Red, "Gifts", Color.Empty }, Rows(form, "dgvBudgetCheck").SelectMany(r => new[] { r.Cells[2].Value, r.DefaultCellStyle.BackColor }));
             Field<RadioButton>(form, "rbnExceededOnly").Checked = true;
             Assert.Equal(new[] { "Car 3", "Gifts 4" }, Rows(form, "dgvBudgetCheck").Select(r => r.Cells[2].Value + " " + r.Cells[1].Value));
-            // A double-click lists the row's own month, not the one in the (disabled) month box.
-            Call(form, "dgvBudgetCheck_CellDoubleClick", new DataGridViewCellEventArgs(0, 1));
+            // A double-click lists the row's own month, not the one in the (disabled) month box, in a culture of another calendar too.
+            CultureInfo culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("th-TH");
+            try { Call(form, "dgvBudgetCheck_CellDoubleClick", new DataGridViewCellEventArgs(0, 1)); }
+            finally { CultureInfo.CurrentCulture = culture; }
             Form list = Application.OpenForms.OfType<frmTransactions>().Single();
             Assert.Equal(9.0, Convert.ToDouble(Rows(list, "dgvTransactions").Single().Cells["amountDataGridViewTextBoxColumn"].Value));
             list.Close();
@@ -173,7 +185,8 @@ namespace HomeFinances.Tests
             frmPlannedTransactionsList list = frmPlannedTransactionsList.InstanceAndShow(null);
             Assert.Equal(new[] { "Flat", "Due in 2", "Due in 3" }, Names(list));
 
-            // The timer reads each dialog a double-click opens and saves the first with a new amount.
+            // The timer reads each dialog a double-click opens (an Add window open beside gives way) and saves the first with a new amount.
+            frmPlannedTransactionInfo.InstanceAndShow(null, Guid.Empty);
             var seen = new List<string>();
             var timer = new Timer { Interval = 200, Enabled = true };
             timer.Tick += (s, e) => Application.OpenForms.OfType<frmPlannedTransactionInfo>().Where(f => f.Visible).ToList().ForEach(f =>
@@ -193,6 +206,12 @@ namespace HomeFinances.Tests
             list.Close();
             dbPlannedTransaction ended = Plan("Due in 2");
             Assert.True(ended.LoopsRemaining == -1 && ended.NextDate == null && ended.UntilDate == DateTime.Today.AddDays(-1));
+
+            // A plan stored with neither next nor until date opens, and OK saves the dates it shows.
+            Insert(new dbPlannedTransaction { TransName = "Undated", Category = lease, LoopsRemaining = 1 });
+            form = frmPlannedTransactionInfo.InstanceAndShow(null, Plan("Undated").PlanTransID);
+            Field<Button>(form, "btnOK").PerformClick();
+            Assert.True(Plan("Undated").NextDate.HasValue && Plan("Undated").UntilDate.HasValue);
         }
     }
 }

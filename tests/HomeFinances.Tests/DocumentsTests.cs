@@ -38,6 +38,8 @@ namespace HomeFinances.Tests
             {
                 var grid = Field<DataGridView>(list, "dataGridView1");
                 Assert.Equal(doc.DocumentID, grid.Rows[0].Cells[0].Value);
+                // The page itself is shown as a picture.
+                Assert.Equal(new Size(40, 30), ((Image)grid.Rows[0].Cells[1].FormattedValue).Size);
             }
 
             // No scan file (the scanner's cancel) stores nothing.

@@ -90,13 +90,25 @@ namespace HomeFinances.Tests
         {
             var acc = Account("Savings", 200, 500);
             Book(acc, 120, -1);
+            var bank = Account("(Bank)", 0, 0);
             var list = frmAccounts.InstanceAndShow(null);
             Func<DataGridViewRow> row = () => Row(list, "dgvAccounts", acc.AccountID);
             Assert.Equal(new object[] { 200m, 380m, 580m }, new[] { "OverdraftLimit", "balanceDataGridViewTextBoxColumn", "AvailableBalance" }.Select(c => row().Cells[c].Value));
 
+            // The cash account (AutoNumber 1) is neither edited nor deleted, though "(Bank)" sorts above it and is edited
+            // (an Add Account window open beside gives way).
+            Guid cash = Fresh.dbAccounts.Single(a => a.AutoNumber == 1).AccountID;
+            Assert.Equal(0, Row(list, "dgvAccounts", bank.AccountID).Index);
+            string edited = null;
+            WhenShown<frmAccountInfo>(info => { edited = info.Text; info.Close(); });
             Answer("OK");
-            Delete(list, "dgvAccounts", "clmDeleteAccount", 0);
-            Assert.Equal(0, Row(list, "dgvAccounts", Fresh.dbAccounts.Single(a => a.AutoNumber == 1 && a.IsActive).AccountID).Index);
+            Call(list, "dgvAccounts_CellDoubleClick", new DataGridViewCellEventArgs(0, Row(list, "dgvAccounts", cash).Index));
+            frmAccountInfo.InstanceAndShow(null, Guid.Empty);
+            Call(list, "dgvAccounts_CellDoubleClick", new DataGridViewCellEventArgs(0, 0));
+            Assert.EndsWith("(Bank)", edited);
+            Answer("OK");
+            Delete(list, "dgvAccounts", "clmDeleteAccount", Row(list, "dgvAccounts", cash).Index);
+            Assert.NotNull(Row(list, "dgvAccounts", cash));
             Delete(list, "dgvAccounts", "clmDeleteAccount", row().Index);
             Assert.False(Fresh.dbAccounts.Single(a => a.AccountID == acc.AccountID).IsActive);
             Assert.Null(row());
@@ -180,6 +192,14 @@ namespace HomeFinances.Tests
             Call(frmReceiptInfo.GetInstance(), "btnOK_Click");
             Assert.Null(frmReceiptInfo.GetInstance());
             Assert.Equal(new[] { 3, 7, 12.5 }, Fresh.dbReceipts.Where(r => r.Transactee == first).Select(r => r.Amount).OrderBy(a => a));
+
+            // A name that matches no payee, whose add is cancelled, saves nothing: the form stays open.
+            var unknown = frmReceiptInfo.InstanceAndShow(null, Guid.Empty, false);
+            Answer("Cancel");
+            Type(unknown, "cbxTransacteeName", "Nobody");
+            Call(unknown, "btnOK_Click");
+            Assert.Same(unknown, frmReceiptInfo.GetInstance());
+            unknown.Close();
         }
 
         [Fact]

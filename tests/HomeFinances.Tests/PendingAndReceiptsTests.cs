@@ -118,6 +118,7 @@ namespace HomeFinances.Tests
                 Field<TextBox>(info, "txtAmount").Text = "45.75";
                 Call(info, "btnOK_Click");
             });
+            frmReceiptInfo.InstanceAndShow(null, Guid.Empty, false); // an Add Receipt window open beside gives way
             Call(list, "dgvReceipts_CellDoubleClick", new DataGridViewCellEventArgs(1, row().Index));
 
             Assert.Equal("111222333", afm);
@@ -140,6 +141,10 @@ namespace HomeFinances.Tests
                 Assert.Equal(0.0, Updater.Updater.GetDBVersion());
                 Assert.True(Updater.Updater.UpdateDB());
                 Assert.Equal(1.0, Updater.Updater.GetDBVersion());
+                // A GO within a word (CATEGORY, GOALS) does not cut a statement.
+                typeof(Updater.Updater).GetMethod("ExecuteScript", BindingFlags.NonPublic | BindingFlags.Static)
+                    .Invoke(null, new object[] { "UPDATE tblAccounts SET AccNumber = N'CATEGORY GOALS' WHERE AutoNumber = 1 GO" });
+                Assert.Equal("CATEGORY GOALS", new FinDataClassesDataContext().dbAccounts.Single(a => a.AutoNumber == 1).AccNumber);
                 Assert.Empty(Application.OpenForms.OfType<UpdateProgressForm>());
             }
             finally

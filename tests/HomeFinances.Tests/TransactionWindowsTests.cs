@@ -109,6 +109,8 @@ namespace HomeFinances.Tests
             Assert.Equal("123456783", added.AFM.Trim());
             Assert.Equal(cat.CategID, added.Category);
 
+            // An Add Payee window open from the menu gives way to the payee asked for.
+            frmTransacteeInfo.InstanceAndShow(null, Guid.Empty);
             info = frmTransacteeInfo.GetInstance(added.PersID);
             info.Show();
             Assert.Equal(cat.CategID, Field<ComboBox>(info, "cbxCategory").SelectedValue);
@@ -125,9 +127,10 @@ namespace HomeFinances.Tests
         public void NewPayeeFromTheEntryWindowIsSelectedThere()
         {
             Form entry = frmAddTransaction.InstanceAndShow(null, false, -1);
-            Form info = frmTransacteeInfo.GetInstance("Name", "Corner Bakery");
-            info.Show();
-            Field<Button>(info, "btnOK").PerformClick();
+            // The entry window's dialog, with an Add Payee window open from the menu beside.
+            frmTransacteeInfo.InstanceAndShow(null, Guid.Empty);
+            WhenShown<frmTransacteeInfo>(info => Field<Button>(info, "btnOK").PerformClick());
+            frmTransacteeInfo.GetInstance("Name", "Corner Bakery").ShowDialog();
 
             Guid persID = new FinDataClassesDataContext().dbTransactees.Single(t => t.PersonName == "Corner Bakery").PersID;
             Assert.Equal(persID, Field<ComboBox>(entry, "cbxTransacteeName").SelectedValue);
