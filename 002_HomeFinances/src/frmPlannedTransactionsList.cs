@@ -93,15 +93,16 @@ namespace HomeFinances
             {
                 return;
             }
+            Guid planTransID = (Guid)dgvPlannedTransactions.Rows[rowIndex].Cells[planTransIDDataGridViewTextBoxColumn.Name].Value;
             // Only an OK result from the details dialog reloads the list. A cancelled edit leaves
             // the grid as it is.
-            if (frmPlannedTransactionInfo.GetInstance((Guid)dgvPlannedTransactions.Rows[rowIndex].Cells[planTransIDDataGridViewTextBoxColumn.Name].
-                                        Value).ShowDialog(this) == DialogResult.OK)
+            if (frmPlannedTransactionInfo.GetInstance(planTransID).ShowDialog(this) == DialogResult.OK)
             {
                 RefreshDataGridView();
             }
-            // A closed dialog is not disposed, so it is disposed here for the next one to load its own row.
-            frmPlannedTransactionInfo.GetInstance(Guid.Empty).Dispose();
+            // A closed dialog is not disposed, so it is disposed here (GetInstance hands back the same
+            // form) for the next one to load its own row.
+            frmPlannedTransactionInfo.GetInstance(planTransID).Dispose();
         }
         //------------------------------------------------------------------------
         private void dgvPlannedTransactions_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
