@@ -5,8 +5,8 @@
 	Version 0.6 links a scanned document to a planned transaction (tblPlannedTransactions.Document)
 	and adds dbo.GetDBVersion, returning 0.6.
 	ExecuteScript turns tabs and newlines into spaces and cuts the text at each semicolon and at each
-	capital G followed by capital O, so this script uses no semicolons and no such pair inside a
-	statement, only block comments, each statement ending on a separator line.
+	separator word, so this script uses no semicolons and no separator word inside a statement,
+	only block comments, each statement ending on a separator line.
 */
 GO
 ALTER TABLE dbo.tblPlannedTransactions ADD Document uniqueidentifier NULL CONSTRAINT FK_tblPlannedTransactions_tblDocuments REFERENCES dbo.tblDocuments (DocumentID)

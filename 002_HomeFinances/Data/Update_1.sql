@@ -3,8 +3,7 @@
 	Updater.ExecuteScript after Update_0_6). The result equals the database that FinanceData.sql makes.
 	Version 1 adds the view of the root categories that the top-level personal budget lists
 	(qryCategoriesTopLevelOnly) and makes dbo.GetDBVersion return 1.
-	As in Update_0_6: no semicolons, no capital G followed by capital O inside a statement, only block
-	comments.
+	As in Update_0_6: no semicolons, no separator word inside a statement, only block comments.
 */
 GO
 CREATE VIEW dbo.qryCategoriesTopLevelOnly AS

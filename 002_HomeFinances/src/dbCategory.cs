@@ -270,7 +270,7 @@ namespace HomeFinances
 
 		/// <summary>
 		/// This is the child side of the self-referencing association whose parent side is
-		/// dbCategories. A null ParentCategory marks a top-level category.
+		/// dbCategories. A top-level category has its own CategID as ParentCategory.
 		/// </summary>
 		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="dbCategory_dbCategory", Storage="_tblCategory1", ThisKey="ParentCategory", OtherKey="CategID", IsForeignKey=true)]
 		public dbCategory tblCategory1

@@ -8,8 +8,8 @@ namespace HomeFinances
     public partial class frmSubPendingTransactions : Form
     {
         /// <summary>
-        /// Holds the single open instance. Dispose clears it, so the next GetInstance after the
-        /// dialog closes builds a new form.
+        /// Holds the single instance. Dispose clears it, so the next GetInstance after the form is
+        /// disposed builds a new one (closing a ShowDialog does not dispose it).
         /// </summary>
         private static frmSubPendingTransactions unForm;
 
