@@ -610,7 +610,7 @@ namespace HomeFinances
 
             dbPlannedTransaction pl = fdContext.dbPlannedTransactions.Where(plan => plan.PlanTransID == this.PlanTransID).First();
             pl.NextDate = HFUtilities.AddDateInterval((DateTime)pl.NextDate, pl.RepeatInterval, (HFUtilities.DateInterval)(pl.IntervalType));
-            pl.LoopsRemaining = (pl.LoopsRemaining == null) ? null : (int?)(pl.LoopsRemaining - 1);
+            pl.LoopsRemaining = (pl.LoopsRemaining == null) ? null : pl.LoopsRemaining - 1;
             if (pl.LoopsRemaining <= 0 && pl.LoopsRemaining != null || pl.NextDate > pl.UntilDate)
             {
                 // this transaction will not repeat, record has been de-activated.

@@ -54,7 +54,7 @@ namespace HomeFinances
                 }
                 FinDataClassesDataContext dBase = new FinDataClassesDataContext();
                 dbAccount acc = dBase.dbAccounts.Where(a => a.AccountID ==
-                    new Guid(dgvAccounts.Rows[e.RowIndex].Cells[AccountID.Name].Value.ToString())).First();
+                    (Guid)dgvAccounts.Rows[e.RowIndex].Cells[AccountID.Name].Value).First();
                 acc.IsActive = false;
                 dBase.SubmitChanges();
                 RefreshDataGridView();

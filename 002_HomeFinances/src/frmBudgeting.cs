@@ -70,14 +70,12 @@ namespace HomeFinances
             // Index 9 depends on the loop above starting ten years back; changing that start means
             // changing this index.
             cbxYear.SelectedIndex = 9;
-            // The stored setting is cast to an index, so its values must stay in step with the two
+            // The stored setting is taken as an index, so its values must stay in step with the two
             // items added above.
-            cbxBudgetType.SelectedIndex = (int)Properties.Settings.Default.BudgetingType;
-            budgetTable = new DataTable("Budgeting");
+            cbxBudgetType.SelectedIndex = Properties.Settings.Default.BudgetingType;
             FillDataTable();
         }
 
-        DataTable budgetTable;
         private void FillDataTable()
         {
             var month = short.Parse(cbxMonth.SelectedItem.ToString());
@@ -89,8 +87,8 @@ namespace HomeFinances
                 foreach (var topCateg in categ)
                 {
                     var currBudg = from bi in db.dbBudgets
-                                   where (int)bi.Month == month &&
-                                   (int)bi.Year == year &&
+                                   where bi.Month == month &&
+                                   bi.Year == year &&
                                    bi.Category == topCateg.CategID
                                    select bi;
                     // Only the first matching entry is shown if a month holds more than one for a
@@ -106,8 +104,8 @@ namespace HomeFinances
                         // 2024 reads month 12 of 2023; every other month keeps the year.
                         var lastYear = month == 1 ? year - 1 : year;
                         var prevmonthBudget = from bi in db.dbBudgets
-                                              where (int)bi.Month == lastMonth &&
-                                              (int)bi.Year == lastYear &&
+                                              where bi.Month == lastMonth &&
+                                              bi.Year == lastYear &&
                                               bi.Category == topCateg.CategID
                                               select bi;
                         // A category with no entry in the previous month starts at zero, so the

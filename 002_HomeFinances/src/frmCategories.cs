@@ -93,9 +93,6 @@ namespace HomeFinances {
                         this.selectedCategory.ParentCategory = (Guid)this.cbxParent.SelectedValue;
                     }
                     this.db.SubmitChanges();
-                    var qry = from tst in db.dbCategories
-                              select tst;
-                    var list = qry.ToList();
                     // Cleared before rebuilding so that selection events raised while the tree is
                     // repopulated do not save again.
                     this.selectedCategory = null;

@@ -44,18 +44,17 @@ namespace HomeFinances
         private void button1_Click(object sender, EventArgs e)
         {
             WIA.CommonDialog dialog = new WIA.CommonDialog();
-            WIA.ImageFile img = new WIA.ImageFile();
             // The scan is requested as JPEG, so the bytes stored below are JPEG data. A null
             // result means the user cancelled, and nothing is stored.
-            img = dialog.ShowAcquireImage(WiaDeviceType.UnspecifiedDeviceType, WiaImageIntent.UnspecifiedIntent, WiaImageBias.MaximizeQuality, FormatID.wiaFormatJPEG, false, true, false);
+            WIA.ImageFile img = dialog.ShowAcquireImage(WiaDeviceType.UnspecifiedDeviceType, WiaImageIntent.UnspecifiedIntent, WiaImageBias.MaximizeQuality, FormatID.wiaFormatJPEG, false, true, false);
             if (img == null)
             {
                 return;
             }
             byte[] picData = (byte[])img.FileData.BinaryData;
             MemoryStream mStrm = new MemoryStream(picData);
-            Image retval = Image.FromStream(mStrm);
-            retval.Dispose();
+            Image scannedImage = Image.FromStream(mStrm);
+            scannedImage.Dispose();
 
             FinDataClassesDataContext db = new FinDataClassesDataContext(); 
 

@@ -1,5 +1,4 @@
 using System;
-using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 using Utilities;
@@ -61,7 +60,6 @@ namespace HomeFinances
 
 		#region GetInstance
 
-		// Acts as the constructor for the form
 		public static frmReceiptInfo GetInstance()
 		{
 			// Returns null when no instance is open.
@@ -134,7 +132,7 @@ namespace HomeFinances
 				dtpDate.Value = activeReceipt.ReceiptDate;
 				cbxTransacteeName.SelectedValue = activeReceipt.Transactee;
 				cbxTransacteeAFM.SelectedValue = activeReceipt.Transactee;
-				txtAmount.Text = GenUtilities.NumberToCurrency(activeReceipt.Amount.ToString(), (CultureInfo)Settings.Default.CurrentCulture);
+				txtAmount.Text = GenUtilities.NumberToCurrency(activeReceipt.Amount.ToString(), Settings.Default.CurrentCulture);
 			}
 		}
 
@@ -162,7 +160,7 @@ namespace HomeFinances
 		}
 		private void txtAmount_Leave(object sender, EventArgs e)
 		{
-			txtAmount.Text = GenUtilities.NumberToCurrency(txtAmount.Text, (CultureInfo)Settings.Default.CurrentCulture);
+			txtAmount.Text = GenUtilities.NumberToCurrency(txtAmount.Text, Settings.Default.CurrentCulture);
 		}
 
 		#endregion
@@ -186,9 +184,9 @@ namespace HomeFinances
             }
             // For a new record every field is copied and marked changed, even when left at its
             // default.
-            if (isNewRecord || GenUtilities.CurrencyToNumber(txtAmount.Text, (CultureInfo)Settings.Default.CurrentCulture) != activeReceipt.Amount)
+            if (isNewRecord || GenUtilities.CurrencyToNumber(txtAmount.Text, Settings.Default.CurrentCulture) != activeReceipt.Amount)
             {
-                activeReceipt.Amount = GenUtilities.CurrencyToNumber(txtAmount.Text, (CultureInfo)Settings.Default.CurrentCulture);
+                activeReceipt.Amount = GenUtilities.CurrencyToNumber(txtAmount.Text, Settings.Default.CurrentCulture);
                 changed = true;
             }
 
@@ -209,7 +207,7 @@ namespace HomeFinances
             Close();
             if (isMultiple)
             {
-                InstanceAndShow(this.MdiParent, new System.Guid(), true);
+                InstanceAndShow(this.MdiParent, Guid.Empty, true);
                 unForm.dtpDate.Focus();
             }
 		}
