@@ -56,16 +56,16 @@ namespace HomeFinances
             this.qryBudgetCheckTableAdapter.Fill(this.financeDataDataSet.qryBudgetCheck);
 
             // Months 1 to 12, so SelectedIndex is the month number minus one.
-            for (int iML = 0; iML < 12; iML++)
+            for (int i = 0; i < 12; i++)
             {
-                cbxMonth.Items.Add(iML + 1);
+                cbxMonth.Items.Add(i + 1);
             }
 
             // Years run from ten years back plus one up to 110 years ahead: in 2024 that is 2015
             // to 2134, so index 9 is the current year and 8 the year before.
-            for (int iML = DateTime.Now.Year - 10; iML < DateTime.Now.Year + 110; iML++)
+            for (int i = DateTime.Now.Year - 10; i < DateTime.Now.Year + 110; i++)
             {
-                cbxYear.Items.Add(iML + 1);
+                cbxYear.Items.Add(i + 1);
             }
 
             // Defaults to the previous month: in January that is December (index 11) of last year

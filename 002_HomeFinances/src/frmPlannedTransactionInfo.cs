@@ -14,7 +14,7 @@ namespace HomeFinances
         private FinDataClassesDataContext db;
         private dbPlannedTransaction activePlanned;
 
-        private bool nonNumberEntered;  // helps tweak masked textboxes
+        private bool nonNumberEntered;  // set on KeyDown for a key the box does not allow; KeyPress then swallows it
         private bool isNewRecord, changed;
 
         /// <summary>
@@ -325,10 +325,10 @@ namespace HomeFinances
 
         private void dtpUntilDate_Validated(object sender, EventArgs e)
         {
-            DateTime UntilDate = dtpUntilDate.Value;
+            DateTime untilDate = dtpUntilDate.Value;
 
             // figure out how many loops fit between then and now 
-            TimeSpan span = UntilDate.Subtract(dtpNextDate.Value).Duration();
+            TimeSpan span = untilDate.Subtract(dtpNextDate.Value).Duration();
             // Rough first guess at the loop count: whole days between the two dates divided by the
             // repeat interval, with 0 treated as 1 to avoid dividing by zero. Example: 365 days
             // with interval 2 gives 182.
@@ -355,12 +355,12 @@ namespace HomeFinances
             DateTime tempDate = HFUtilities.AddDateInterval(dtpNextDate.Value, newLoopsRemaining * int.Parse(txtRepeatInterval.Text), (HFUtilities.DateInterval)cbxIntervalType.SelectedValue);
 
             // slowly go along, adding dates and incrementing the loops until we are past the value
-            while ((tempDate <= UntilDate) && (int.Parse(txtRepeatInterval.Text) > 0))
+            while ((tempDate <= untilDate) && (int.Parse(txtRepeatInterval.Text) > 0))
             {
                 tempDate = HFUtilities.AddDateInterval(tempDate, int.Parse(txtRepeatInterval.Text), (HFUtilities.DateInterval)cbxIntervalType.SelectedValue);
-                // A step landing exactly on UntilDate is not counted, so UntilDate is treated as
+                // A step landing exactly on untilDate is not counted, so untilDate is treated as
                 // an exclusive end.
-                if (tempDate != UntilDate)
+                if (tempDate != untilDate)
                     newLoopsRemaining++;
             }
 
@@ -416,7 +416,7 @@ namespace HomeFinances
 
             if (trans2change.Category != null)
             {
-                cbxCategory.SelectedValue = (Guid)trans2change.Category;
+                cbxCategory.SelectedValue = trans2change.Category;
             }
         }
     }

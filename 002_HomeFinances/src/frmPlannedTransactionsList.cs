@@ -86,7 +86,7 @@ namespace HomeFinances
             this.dgvPlannedTransactions.Sort(this.nextDateDataGridViewTextBoxColumn, ListSortDirection.Ascending);
         }
         //------------------------------------------------------------------------
-        private void OpenAccountInfo(int rowIndex)
+        private void OpenPlannedTransactionInfo(int rowIndex)
         {
             // A double-click on the header row gives a negative index and opens nothing.
             if (rowIndex < 0)
@@ -107,12 +107,12 @@ namespace HomeFinances
         //------------------------------------------------------------------------
         private void dgvPlannedTransactions_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            OpenAccountInfo(e.RowIndex);
+            OpenPlannedTransactionInfo(e.RowIndex);
         }
         //------------------------------------------------------------------------
         private void dgvPlannedTransactions_CellMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
         {
-            OpenAccountInfo(e.RowIndex);
+            OpenPlannedTransactionInfo(e.RowIndex);
         }
         //------------------------------------------------------------------------
     }

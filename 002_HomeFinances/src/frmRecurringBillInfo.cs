@@ -77,7 +77,7 @@ namespace HomeFinances
             {
                 activePlanned = (from plannedTr in db.dbPlannedTransactions
                                  where plannedTr.PlanTransID == curGuid
-                                 select plannedTr).First<dbPlannedTransaction>();
+                                 select plannedTr).First();
             }
             // A new record counts as changed from the start so OK always saves it.
             this.changed = this.isNewRecord;
@@ -254,40 +254,40 @@ namespace HomeFinances
 
         private void dtpUntilDate_Validated(object sender, EventArgs e)
         {
-            DateTime curDate = dtpUntilDate.Value;
-            TimeSpan tsDays = curDate.Subtract(dtpNextDate.Value).Duration();
+            DateTime untilDate = dtpUntilDate.Value;
+            TimeSpan tsDays = untilDate.Subtract(dtpNextDate.Value).Duration();
             // Whole elapsed days divided by the repeat interval, with 0 treated as 1 so the
             // division cannot throw; the picked dates are taken in either order because Duration()
             // drops the sign.
-            int value = Convert.ToInt32(tsDays.TotalDays) / (int.Parse(txtRepeatInterval.Text) == 0 ? 1 : int.Parse(txtRepeatInterval.Text));
+            int newLoopsRemaining = Convert.ToInt32(tsDays.TotalDays) / (int.Parse(txtRepeatInterval.Text) == 0 ? 1 : int.Parse(txtRepeatInterval.Text));
             // Days are turned into rough counts of the chosen unit (30 per month, 7 per week, 360
             // per year); any other unit keeps the day count. Example: 400 days, every 1 month,
             // gives 400 / 30 = 13.
             switch ((HFUtilities.DateInterval)cbxIntervalType.SelectedValue)
             {
                 case HFUtilities.DateInterval.Months:
-                    value /= 30;
+                    newLoopsRemaining /= 30;
                     break;
                 case HFUtilities.DateInterval.Weeks:
-                    value /= 7;
+                    newLoopsRemaining /= 7;
                     break;
                 case HFUtilities.DateInterval.Years:
-                    value /= 360;
+                    newLoopsRemaining /= 360;
                     break;
             }
             // The estimate is pulled back by five steps so the walk below starts before the until
             // date and counts the rest one step at a time. Example: 13 becomes 8, and the walk
-            // from month 8 adds the steps that still fall on or before the until date.
-            value -= 5;
-            DateTime nextDateTime = HFUtilities.AddDateInterval(dtpNextDate.Value, value * int.Parse(txtRepeatInterval.Text), (HFUtilities.DateInterval)cbxIntervalType.SelectedValue);
-            // A step that lands exactly on the until date ends the walk without being counted.
-            while (nextDateTime <= curDate && int.Parse(txtRepeatInterval.Text) > 0)
+            // from month 8 counts one more for each step it takes until it passes the until date.
+            newLoopsRemaining -= 5;
+            DateTime nextDateTime = HFUtilities.AddDateInterval(dtpNextDate.Value, newLoopsRemaining * int.Parse(txtRepeatInterval.Text), (HFUtilities.DateInterval)cbxIntervalType.SelectedValue);
+            // A step that lands exactly on the until date is not counted, so the until date works as an exclusive end.
+            while (nextDateTime <= untilDate && int.Parse(txtRepeatInterval.Text) > 0)
             {
                 nextDateTime = HFUtilities.AddDateInterval(nextDateTime, int.Parse(txtRepeatInterval.Text), (HFUtilities.DateInterval)cbxIntervalType.SelectedValue);
-                if (nextDateTime != curDate)
-                    value++;
+                if (nextDateTime != untilDate)
+                    newLoopsRemaining++;
             }
-            txtLoopsRemaining.Text = value.ToString();
+            txtLoopsRemaining.Text = newLoopsRemaining.ToString();
         }
 
         private void frmRecurringBillInfo_Load(object sender, EventArgs e)
@@ -328,8 +328,8 @@ namespace HomeFinances
                 txtRepeatInterval.Text = activePlanned.RepeatInterval.ToString();
                 cbxIntervalType.SelectedValue = activePlanned.IntervalType;
                 txtLoopsRemaining.Text = activePlanned.LoopsRemaining.ToString();
-				// The record's until date is set before the count is reapplied; setting the count
-				// text raises TextChanged, which recomputes the until date from it.
+				// The count is set first (its TextChanged recomputes the until date), so the record's
+				// own until date is set after it and stands.
 				if (activePlanned.UntilDate != null)
 					dtpUntilDate.Value = (DateTime)activePlanned.UntilDate;
 				// NextDate may be null on a stored record; the picker then keeps its current

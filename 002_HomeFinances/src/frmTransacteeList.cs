@@ -52,7 +52,7 @@ namespace HomeFinances
         
         /// <summary>
         /// Sorting after the fill puts the list in name order; a later refill from
-        /// OpenTransacteeList or a delete keeps whatever sort the grid holds.
+        /// OpenTransacteeInfo or a delete keeps whatever sort the grid holds.
         /// </summary>
         private void frmTransacteeList_Load(object sender, EventArgs e)
         {
@@ -62,18 +62,18 @@ namespace HomeFinances
 
         private void dgvTransactees_CellMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
         {
-            OpenTransacteeList(e.RowIndex);
+            OpenTransacteeInfo(e.RowIndex);
         }
 
         private void dgvTransactees_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            OpenTransacteeList(e.RowIndex);
+            OpenTransacteeInfo(e.RowIndex);
         }
 
         /// <summary>
         /// Row index -1 is the header row, which carries no PersID and is ignored.
         /// </summary>
-        private void OpenTransacteeList(int rowIndex)
+        private void OpenTransacteeInfo(int rowIndex)
         {
             if (rowIndex < 0)
             {
