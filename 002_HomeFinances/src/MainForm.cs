@@ -135,8 +135,8 @@ namespace HomeFinances
 
 		private void doPlannedToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			// This handler reruns the startup tasks on demand, while the execute handler only runs
-			// the pending transactions, with false.
+			// Wired to no menu item; it would rerun the startup tasks, while the execute handler only
+			// runs the pending transactions, with false.
 			Program.RunStartupTasks();
 		}
 

@@ -58,7 +58,7 @@ namespace Utilities
                 // A closing bracket in a table name is doubled so the name stays one quoted
                 // identifier.
                 SqlCommand removeCmd = new SqlCommand("DELETE FROM [" + tableName.Replace("]", "]]") + "]", newDataLink);
-                int affected = removeCmd.ExecuteNonQuery();
+                removeCmd.ExecuteNonQuery();
                 newDataLink.Close();
             }
 
@@ -111,7 +111,7 @@ namespace Utilities
                         file.Delete();
                     }
                 }
-                catch (Exception e)
+                catch (Exception)
                 {
                     Thread.Sleep(2000);
                     count++;
@@ -154,7 +154,7 @@ namespace Utilities
                     foreach (FileInfo file in fileList)
                         file.MoveTo(destPath + "\\" + file.Name);
                 }
-				catch (Exception e)
+				catch (Exception)
 				{
 					Thread.Sleep(5000);
 					count++;

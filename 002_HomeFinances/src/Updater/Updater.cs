@@ -117,9 +117,9 @@ namespace HomeFinances.Updater
                 return;
             else
             {
-                double BytesDown = ((double)e.BytesReceived) / 1048576;
-                double BytesTotal = ((double)e.TotalBytesToReceive) / 1048576;
-                UpdateProgressForm.GetInstance().ProgressStep("Downloading... (" + BytesDown.ToString("F2") + "/" + BytesTotal.ToString("F2") + "MB received)", e.ProgressPercentage);
+                double megabytesReceived = ((double)e.BytesReceived) / 1048576;
+                double megabytesTotal = ((double)e.TotalBytesToReceive) / 1048576;
+                UpdateProgressForm.GetInstance().ProgressStep("Downloading... (" + megabytesReceived.ToString("F2") + "/" + megabytesTotal.ToString("F2") + "MB received)", e.ProgressPercentage);
             }
         }
         private static void CheckUpdateCompletion()
@@ -220,9 +220,9 @@ namespace HomeFinances.Updater
             logFile.Write(global::HomeFinances.Properties.Resources.FinanceData_log, 0, 
                          global::HomeFinances.Properties.Resources.FinanceData_log.Length);
             logFile.Close();
-            DirectoryInfo dbFolderInfo2 = new DirectoryInfo(Application.StartupPath + "\\Data_EmptyDB");
-            if(dbFolderInfo2.Exists)
-                dbFolderInfo2.Delete(true);
+            DirectoryInfo emptyDbFolderInfo = new DirectoryInfo(Application.StartupPath + "\\Data_EmptyDB");
+            if(emptyDbFolderInfo.Exists)
+                emptyDbFolderInfo.Delete(true);
             MessageBox.Show(TranslateUtilities.TranslateText("Default database created, please restart the application..."));
             Program.DoExit();
             return true;
@@ -268,13 +268,11 @@ namespace HomeFinances.Updater
             cmd.Connection = conn;
 
             conn.Open();
-            int counter = 0;
             foreach (string line in scriptLines)
             {
                 UpdateProgressForm.GetInstance().ProgressStep(line);
                 cmd.CommandText = line;
                 cmd.ExecuteNonQuery();
-                counter++;
             }
             conn.Close();
             UpdateProgressForm.GetInstance().Close();
