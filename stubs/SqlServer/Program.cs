@@ -70,7 +70,7 @@ namespace SqlServer
 						case 0x10: Login(d); break;
 						case 0x01: Exec(Encoding.Unicode.GetString(d, BitConverter.ToInt32(d, 0), d.Length - BitConverter.ToInt32(d, 0)), null, false); break;
 						case 0x03: Rpc(d); break;
-						case 0x0E: Tm(d); break;
+						case 0x0E: TransactionManager(d); break;
 						case 0x06: Done(0xFD, 0x20, 0, 0); break;
 					}
 					Send();
@@ -141,10 +141,10 @@ namespace SqlServer
 				return;
 			}
 			if (size >= 512 && size <= 32767) PacketSize = size;
-			Env(1, Bv(Path.GetFileNameWithoutExtension(file)), Bv("master"));
+			Env(1, Ucs2(Path.GetFileNameWithoutExtension(file)), Ucs2("master"));
 			Env(7, Collation, new byte[0]);
-			Env(4, Bv(PacketSize.ToString()), Bv("4096"));
-			var prog = Bv("Microsoft SQL Server");
+			Env(4, Ucs2(PacketSize.ToString()), Ucs2("4096"));
+			var prog = Ucs2("Microsoft SQL Server");
 			W.Write((byte)0xAD);
 			W.Write((ushort)(1 + 4 + prog.Length + 1 + 4));
 			W.Write(new byte[] { 1, 0x73, 0x0B, 0x00, 0x03 });
@@ -157,7 +157,7 @@ namespace SqlServer
 
 		#region Requests
 		/// <summary>Transaction manager request: begin (5), commit (7), rollback (8).</summary>
-		void Tm(byte[] d)
+		void TransactionManager(byte[] d)
 		{
 			int req = BitConverter.ToUInt16(d, BitConverter.ToInt32(d, 0));
 			var id = BitConverter.GetBytes(1L);
@@ -287,7 +287,7 @@ namespace SqlServer
 		#endregion
 
 		#region Tokens
-		static byte[] Bv(string s) { return Encoding.Unicode.GetBytes(s); }
+		static byte[] Ucs2(string s) { return Encoding.Unicode.GetBytes(s); }
 
 		void Env(byte type, byte[] nv, byte[] ov)
 		{
@@ -307,7 +307,7 @@ namespace SqlServer
 		void Error(string msg, int number = 50000)
 		{
 			msg = Regex.Replace(msg, @"^SQLite Error \d+: '(.*)'\.$", "$1", RegexOptions.Singleline);
-			var m = Bv(msg);
+			var m = Ucs2(msg);
 			W.Write((byte)0xAA);
 			W.Write((ushort)(4 + 1 + 1 + 2 + m.Length + 1 + 1 + 4));
 			W.Write(number); W.Write((byte)1); W.Write((byte)16);
@@ -342,7 +342,7 @@ namespace SqlServer
 						bool img = t[0] != 'n' && t[0] != 't';
 						W.Write(img ? (byte)0x22 : (byte)0x63); W.Write(int.MaxValue - (img ? 0 : 1));
 						if (!img) W.Write(Collation);
-						W.Write((byte)1); W.Write((ushort)1); W.Write(Bv("t"));
+						W.Write((byte)1); W.Write((ushort)1); W.Write(Ucs2("t"));
 						res.Types[i] = img ? "image" : "ntext";
 						break;
 					default:
@@ -351,7 +351,7 @@ namespace SqlServer
 						res.Types[i] = "nvarchar";
 						break;
 				}
-				var name = Bv(res.Names[i]);
+				var name = Ucs2(res.Names[i]);
 				W.Write((byte)(name.Length / 2)); W.Write(name);
 			}
 			foreach (var row in res.Rows)
@@ -384,8 +384,7 @@ namespace SqlServer
 					W.Write((byte)8); W.Write((int)(m >> 32)); W.Write((uint)m); return;
 				case "float": case "real": W.Write((byte)8); W.Write(Convert.ToDouble(v, inv)); return;
 				case "smalldatetime":
-					var sd = Sql.Date(v);
-					var (sdays, st) = Sql.Tds(Sql.Date(Sql.Canon(sd, true)));
+					var (sdays, st) = Sql.Tds(Sql.Date(Sql.Canon(Sql.Date(v), true)));
 					W.Write((byte)4); W.Write((ushort)sdays); W.Write((ushort)(st / 18000)); return;
 				case "datetime": case "date": case "datetime2":
 					var (days, t300) = Sql.Tds(Sql.Date(v));
@@ -394,7 +393,7 @@ namespace SqlServer
 					var b = v as byte[] ?? (t == "image" ? Encoding.UTF8 : Encoding.Unicode).GetBytes(Convert.ToString(v, inv));
 					W.Write((byte)16); W.Write(new byte[24]); W.Write(b.Length); W.Write(b); return;
 			}
-			var s = Bv(v is byte[] x ? Encoding.Unicode.GetString(x) : Convert.ToString(v, inv));
+			var s = Ucs2(v is byte[] x ? Encoding.Unicode.GetString(x) : Convert.ToString(v, inv));
 			if (!plp) { W.Write((ushort)s.Length); W.Write(s); return; }
 			W.Write((ulong)s.Length);
 			if (s.Length > 0) { W.Write(s.Length); W.Write(s); }

@@ -22,9 +22,9 @@ namespace SqlServer
 		static readonly CultureInfo Inv = CultureInfo.InvariantCulture;
 		static readonly DateTime Base = new DateTime(1900, 1, 1);
 		readonly SqliteConnection C;
-		readonly Dictionary<string, object> V = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
-		readonly Dictionary<string, string> VT = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
-		readonly HashSet<string> TV = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+		readonly Dictionary<string, object> Variables = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
+		readonly Dictionary<string, string> VariableTypes = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+		readonly HashSet<string> TableVariables = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
 		Dictionary<string, string> Types;
 		Dictionary<string, (string type, List<string> body)> Fn;
 		public bool InTx;
@@ -57,9 +57,9 @@ namespace SqlServer
 		/// <summary>Runs a batch; pars are the typed RPC parameters (value, type name).</summary>
 		public void Run(string text, Dictionary<string, (object v, string t)> pars, Action<Res> emit)
 		{
-			V.Clear(); VT.Clear();
+			Variables.Clear(); VariableTypes.Clear();
 			if (pars != null)
-				foreach (var p in pars) { V[p.Key] = p.Value.v; VT[p.Key] = p.Value.t; }
+				foreach (var p in pars) { Variables[p.Key] = p.Value.v; VariableTypes[p.Key] = p.Value.t; }
 			Load();
 			try
 			{
@@ -67,8 +67,8 @@ namespace SqlServer
 			}
 			finally
 			{
-				foreach (var tv in TV) Do("DROP TABLE IF EXISTS temp.\"" + tv + "\"");
-				TV.Clear();
+				foreach (var tv in TableVariables) Do("DROP TABLE IF EXISTS temp.\"" + tv + "\"");
+				TableVariables.Clear();
 			}
 		}
 
@@ -90,8 +90,8 @@ namespace SqlServer
 			switch (u0)
 			{
 				case "DECLARE":
-					if (U(st[2]) == "TABLE") { TV.Add(st[1]); Do("CREATE TEMP TABLE \"" + st[1] + "\" (" + Cols(st, 4, st.Count - 1, false) + ")"); }
-					else { V[st[1]] = null; VT[st[1]] = Norm(Name(st[2])); }
+					if (U(st[2]) == "TABLE") { TableVariables.Add(st[1]); Do("CREATE TEMP TABLE \"" + st[1] + "\" (" + Cols(st, 4, st.Count - 1, false) + ")"); }
+					else { Variables[st[1]] = null; VariableTypes[st[1]] = Norm(Name(st[2])); }
 					return;
 				case "SET":
 					if (st[1][0] == '@') Assign(new List<string> { "SELECT" }.Concat(st.Skip(1)).ToList());
@@ -140,8 +140,8 @@ namespace SqlServer
 			var r = Query(Tr(q));
 			for (int i = 0; i < vars.Count; i++)
 			{
-				if (r.Rows.Count > 0) V[vars[i]] = r.Rows[^1][i];
-				VT[vars[i]] = VT.GetValueOrDefault(vars[i]) ?? r.Types[i];
+				if (r.Rows.Count > 0) Variables[vars[i]] = r.Rows[^1][i];
+				VariableTypes[vars[i]] = VariableTypes.GetValueOrDefault(vars[i]) ?? r.Types[i];
 			}
 		}
 
@@ -288,7 +288,7 @@ namespace SqlServer
 			foreach (var x in t)
 				if (x[0] == '@' && x.Length > 1 && !cmd.Parameters.Contains(x))
 				{
-					if (!V.TryGetValue(x, out var v)) throw new Exception("Must declare the scalar variable \"" + x + "\".");
+					if (!Variables.TryGetValue(x, out var v)) throw new Exception("Must declare the scalar variable \"" + x + "\".");
 					cmd.Parameters.AddWithValue(x, v ?? DBNull.Value);
 				}
 			return cmd;

@@ -121,7 +121,7 @@ namespace SqlServer
 				else if (u == "@@IDENTITY" || u == "SCOPE_IDENTITY" && nx == "(") t[i] = u[0] == '@' ? "last_insert_rowid()" : "last_insert_rowid";
 				else if (u == "ISNULL" && nx == "(") t[i] = "ifnull";
 				else if (u == "LEN" && nx == "(") t[i] = "length";
-				else if (TV.Contains(t[i])) t[i] = "\"" + t[i] + "\"";
+				else if (TableVariables.Contains(t[i])) t[i] = "\"" + t[i] + "\"";
 				else if (u == "WITH" && nx == "(" && U(t[i + 2]) == "NOLOCK") t.RemoveRange(i--, 4);
 				else if (u == "TOP")
 				{
@@ -138,7 +138,7 @@ namespace SqlServer
 					i--;
 				}
 			}
-			Fix(t, 0, t.Count);
+			PlusToConcat(t, 0, t.Count);
 			return t;
 		}
 
@@ -163,7 +163,7 @@ namespace SqlServer
 		}
 
 		/// <summary>T-SQL's '+' on strings becomes '||' in every run of operands where one operand is text.</summary>
-		void Fix(List<string> t, int a, int b)
+		void PlusToConcat(List<string> t, int a, int b)
 		{
 			var ops = new List<int>();
 			bool str = false, op = false;
@@ -177,7 +177,7 @@ namespace SqlServer
 					if (!Operand(t[i])) continue;
 				}
 				int e = OpEnd(t, i, b);
-				if (t[e] == ")" || U(t[i]) == "CASE") Fix(t, t[i] == "(" || U(t[i]) == "CASE" ? i + 1 : t.IndexOf("(", i) + 1, e);
+				if (t[e] == ")" || U(t[i]) == "CASE") PlusToConcat(t, t[i] == "(" || U(t[i]) == "CASE" ? i + 1 : t.IndexOf("(", i) + 1, e);
 				str |= Text(TypeOf(t, i, e + 1));
 				i = e; op = true;
 			}
@@ -193,18 +193,18 @@ namespace SqlServer
 				if (t[i] == "||") return "nvarchar";
 				if (Ops.Contains(t[i]) || !Operand(t[i])) continue;
 				int e = OpEnd(t, i, b);
-				r ??= Op1(t, i, e);
+				r ??= OperandType(t, i, e);
 				i = e;
 			}
 			return r;
 		}
 
-		string Op1(List<string> t, int i, int e)
+		string OperandType(List<string> t, int i, int e)
 		{
 			string x = t[i], u = U(x);
 			if (x[0] == '\'') return "nvarchar";
 			if (char.IsDigit(x[0])) return x.Contains('.') ? "float" : "int";
-			if (x[0] == '@') return VT.GetValueOrDefault(x);
+			if (x[0] == '@') return VariableTypes.GetValueOrDefault(x);
 			if (x == "(") return U(t[i + 1]) == "SELECT" ? Items(t, i + 1).FirstOrDefault() : TypeOf(t, i + 1, e);
 			if (u == "CASE")
 			{
@@ -238,7 +238,7 @@ namespace SqlServer
 		/// <summary>Types of the select items of the SELECT at k ("*" for a star).</summary>
 		List<string> Items(List<string> t, int k)
 		{
-			int a = k + 1, b = a;
+			int a = k + 1, b;
 			if (a < t.Count && (U(t[a]) == "DISTINCT" || U(t[a]) == "ALL")) a++;
 			for (b = a; b < t.Count && t[b] != ")"; b++)
 				if (t[b] == "(") b = Close(t, b);
