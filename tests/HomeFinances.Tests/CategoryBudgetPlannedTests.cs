@@ -46,7 +46,7 @@ namespace HomeFinances.Tests
         {
             Field<ComboBox>(form, "cbxMonth").SelectedItem = month;
             Field<ComboBox>(form, "cbxYear").SelectedItem = year;
-            Call(form, "cbxYear_SelectionChangeCommitted", EventArgs.Empty);
+            Call(form, "cbxYear_SelectionChangeCommitted");
         }
 
         [Fact]

@@ -14,8 +14,6 @@ namespace HomeFinances.Tests
     {
         private readonly FinDataClassesDataContext db = new FinDataClassesDataContext();
 
-        public EntryWindowsTests(SqlServerStandInFixture server) { }
-
         private static FinDataClassesDataContext Fresh => new FinDataClassesDataContext();
 
 

@@ -41,11 +41,11 @@ namespace HomeFinances.Tests
             return table.Rows.Cast<DataRow>().Select(r => (Guid)r["PlanTransID"]).ToArray();
         }
 
-        private static DialogResult Answer(string button)
+        private static DialogResult Answer(string handler)
         {
             frmSubPendingTransactions dialog = frmSubPendingTransactions.GetInstance();
             dialog.Show();
-            Call(dialog, button);
+            Call(dialog, handler);
             return dialog.DialogResult;
         }
 

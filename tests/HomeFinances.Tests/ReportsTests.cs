@@ -17,7 +17,7 @@ namespace HomeFinances.Tests
         /// <summary>
         /// Expenses and receipts across 2023 and 2024: Groceries is under Food, and an income in 2023 is no expense.
         /// </summary>
-        public ReportsTests(SqlServerStandInFixture server)
+        public ReportsTests()
         {
             if (seeded)
                 return;

@@ -31,8 +31,7 @@ namespace HomeFinances.Tests
             server = Run(dll + " --port " + port);
             server.StandardOutput.ReadLine(); // the line it prints once it listens
             ConnectionString = "Data Source=127.0.0.1," + port + ";AttachDbFilename=" + db + ";User ID=hf;Password=hf";
-            var settings = ProgramSettings;
-            settings["FinanceDataConnectionString"] = ConnectionString;
+            ProgramSettings["FinanceDataConnectionString"] = ConnectionString;
         }
 
         private static Process Run(string args)

@@ -11,8 +11,6 @@ namespace HomeFinances.Tests
     {
         private readonly FinDataClassesDataContext db = new FinDataClassesDataContext();
 
-        public TransactionWindowsTests(SqlServerStandInFixture server) { }
-
         private static int Rows(Form list)
         {
             return Field<DataGridView>(list, "dgvTransactions").Rows.Count;
@@ -87,7 +85,7 @@ namespace HomeFinances.Tests
             Book(acc, child, new DateTime(2032, 1, 1));
             Book(acc, otherRoot, new DateTime(2031, 12, 5));
 
-            // The string as frmBudgetCheck.OpenTransactionList builds it for 12/2031.
+            // The filter frmBudgetCheck.OpenTransactionList builds for 12/2031 (there in the invariant culture).
             string filter = String.Format("TransDate >= #{0:M/dd/yyyy}# AND TransDate < #{1:M/dd/yyyy}# AND TopCategory = '{2}'", new DateTime(2031, 12, 1), new DateTime(2032, 1, 1), root.CategID);
             Form list = frmTransactions.InstanceAndShow(null, filter);
             Assert.Equal(2, Rows(list));
