@@ -66,10 +66,6 @@ namespace HomeFinances
             OpenAccountInfo(e.RowIndex);
         }
 
-        private void dgvAccounts_CellMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
-        {
-            OpenAccountInfo(e.RowIndex);
-        }
         private void OpenAccountInfo(int rowIndex)
         {
             if (rowIndex < 0)

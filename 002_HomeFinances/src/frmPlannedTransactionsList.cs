@@ -110,10 +110,5 @@ namespace HomeFinances
             OpenPlannedTransactionInfo(e.RowIndex);
         }
         //------------------------------------------------------------------------
-        private void dgvPlannedTransactions_CellMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
-        {
-            OpenPlannedTransactionInfo(e.RowIndex);
-        }
-        //------------------------------------------------------------------------
     }
 }

@@ -60,11 +60,6 @@ namespace HomeFinances
             dgvTransactees.Sort(personNameDataGridViewTextBoxColumn, ListSortDirection.Ascending);
         }
 
-        private void dgvTransactees_CellMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
-        {
-            OpenTransacteeInfo(e.RowIndex);
-        }
-
         private void dgvTransactees_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             OpenTransacteeInfo(e.RowIndex);
