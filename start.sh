@@ -6,7 +6,7 @@
 # after a web update, have exited.
 set -e
 cd "$(dirname "$0")"
-bin=$PWD/002_HomeFinances/bin/Debug
+bin=$PWD/HomeFinances/bin/Debug
 command -v mono >/dev/null && command -v xvfb-run >/dev/null ||
   { apt-get update -qq && DEBIAN_FRONTEND=noninteractive apt-get install -y -qq mono-complete xvfb xauth >/dev/null; }
 [ -f $bin/HomeFinances.exe ] && [ -f stubs/UpdateService/bin/Debug/UpdateService.dll ] || dotnet build HomeFinances.slnx -nologo -v q

@@ -131,7 +131,7 @@ namespace HomeFinances.Tests
         public void UpdateFromVersionZeroRunsBothScriptsAndClosesTheProgressWindow()
         {
             string root = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../"), file = Path.GetTempFileName();
-            string schema = File.ReadAllText(root + "002_HomeFinances/Data/FinanceData.sql");
+            string schema = File.ReadAllText(root + "HomeFinances/Data/FinanceData.sql");
             File.WriteAllText(file + ".sql", schema.Substring(0, schema.LastIndexOf("/*", schema.IndexOf("- Version 0.6"))));
             Process.Start(new ProcessStartInfo("dotnet", root + "stubs/SqlServer/bin/SqlServer.dll --init " + file + ".mdf " + file + ".sql") { UseShellExecute = false }).WaitForExit();
             var settings = ProgramSettings;

@@ -23,7 +23,7 @@ namespace HomeFinances.Tests
                 root = Path.GetDirectoryName(root.TrimEnd('/'));
             string dll = Path.Combine(root, "stubs/SqlServer/bin/SqlServer.dll");
             string db = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".mdf");
-            Run(dll + " --init " + db + " " + Path.Combine(root, "002_HomeFinances/Data/FinanceData.sql")).WaitForExit();
+            Run(dll + " --init " + db + " " + Path.Combine(root, "HomeFinances/Data/FinanceData.sql")).WaitForExit();
             var listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();
             int port = ((IPEndPoint)listener.LocalEndpoint).Port;
